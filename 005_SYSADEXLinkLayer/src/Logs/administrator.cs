@@ -1,0 +1,32 @@
+using System;
+using SYSADEXDataLayer;
+
+namespace SYSADEXLinkLayer.Logs
+{
+    public class administrator
+    {
+        /// <summary>
+        /// Every call adds one row and returns true; a failed save throws instead of returning
+        /// false.
+        /// </summary>
+        public static bool addEmployeeLog(Guid employeeId, int operationCode, int result, String IP)
+        {
+            var db = new SYSADEXDataModelContainer();
+
+            RegistreAdministrador log = new RegistreAdministrador();
+            log.IdRegistre = Guid.NewGuid();
+            log.IdAdministrador = employeeId;
+            log.Data = DateTime.Now;
+            log.CodiOperacio = operationCode;
+            log.Resultat = result;
+            // Attributes are stored empty for every logged action.
+            log.Atributs = "";
+            log.Address = IP;
+            db.RegistreAdministradors.AddObject(log);
+            db.SaveChanges();
+
+
+            return true;
+        }
+    }
+}

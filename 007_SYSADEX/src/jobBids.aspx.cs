@@ -48,8 +48,8 @@ namespace SYSADEX
             var strkey = txtParaulesClau.Text;
             int? idprovincia = null;
             int id = 0;
-            Guid idCategoria;
-            Guid? _cat = null;            
+            int idCategoria;
+            int? _cat = null;            
             #region "Validacio Controls"
 
             if (ddlProvincies != null && ddlProvincies.SelectedValue != null)            
@@ -59,7 +59,7 @@ namespace SYSADEX
            
 
             if (ddlCategories != null && ddlCategories.SelectedValue != null)    
-                if (Guid.TryParse(ddlCategories.SelectedValue, out idCategoria))
+                if (int.TryParse(ddlCategories.SelectedValue, out idCategoria))
                     _cat = idCategoria;
 
             #endregion            

@@ -6,7 +6,7 @@ using SYSADEXDataLayer;
 using System.Data.Entity;
 using System.Configuration;
 using System.Data.Common;
-using System.Data.SqlClient;
+using Npgsql;
 
 namespace SYSADEXLinkLayer.Bids
 {
@@ -27,7 +27,7 @@ namespace SYSADEXLinkLayer.Bids
         /// Returns the filtered list of recent offers as a DataTable; an empty keyword, a
         /// non-positive province and a null category each mean that filter is not applied.
         /// </summary>
-        public static DataTable getBids(string paraulaClau, int codiProvincia, Guid? idCategoria)
+        public static DataTable getBids(string paraulaClau, int codiProvincia, int? idCategoria)
         {
             string connString = ConfigurationManager.ConnectionStrings["SYSADEXData"].ToString();
             bool filters = false;
@@ -77,8 +77,8 @@ namespace SYSADEXLinkLayer.Bids
             query += " AND CodiEstat < 3"; // Filtrem les ofertes noplublicades ni no publicables
             query += " ORDER BY o.DataInsercio DESC";
 
-            SqlConnection conn = new SqlConnection(connString);
-            SqlCommand cmd = new SqlCommand(query, conn);
+            NpgsqlConnection conn = new NpgsqlConnection(connString);
+            NpgsqlCommand cmd = new NpgsqlCommand(query, conn);
             // The parameter is added only when the LIKE clause was added, mirroring the same empty
             // check used while building the query.
             if (!string.IsNullOrEmpty(paraulaClau))
@@ -87,7 +87,7 @@ namespace SYSADEXLinkLayer.Bids
 
             conn.Open();
 
-            SqlDataReader rdr = cmd.ExecuteReader();
+            NpgsqlDataReader rdr = cmd.ExecuteReader();
             DataTable table = new DataTable();
             // Load reads the whole result before returning, so closing the connection afterwards
             // does not lose rows.

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using SYSADEXLinkLayer.Security;
-using System.Data.SqlClient;
+using Npgsql;
 using System.Data;
 using System.Configuration;
 using SYSADEXLinkLayer.Logs;
@@ -39,8 +39,8 @@ namespace SYSADEXLinkLayer.Employees
                                     " LEFT JOIN EstudisNoReglats enr ON enr.IdTreballador = t.IdTreballador" +
                                     " LEFT JOIN TreballsAnteriors ta on ta.IdTreballador = t.IdTreballador ";
 
-                SqlConnection myConnection = new SqlConnection(connectionString);
-                SqlCommand myCommand = new SqlCommand();
+                NpgsqlConnection myConnection = new NpgsqlConnection(connectionString);
+                NpgsqlCommand myCommand = new NpgsqlCommand();
                 myCommand.Connection = myConnection;
 
                 if (!string.IsNullOrEmpty(parClau))
@@ -87,7 +87,7 @@ namespace SYSADEXLinkLayer.Employees
                 
                 myCommand.CommandText = querySql;
                 myConnection.Open();
-                SqlDataReader dr = myCommand.ExecuteReader();
+                NpgsqlDataReader dr = myCommand.ExecuteReader();
                 DataTable dt = new DataTable();
                 dt.Load(dr);
                 // The DataTable is fully loaded before the connection closes, so the result stays

@@ -180,6 +180,9 @@ namespace SYSADEXLinkLayer.Enterprises
             enterprise.Fax = empresa.Fax;
             enterprise.Mobil = empresa.Mobil;
             enterprise.Descripcio = empresa.Descripcio;
+            enterprise.NumTreballadors = empresa.NumTreballadors;
+            enterprise.DataCreacio = empresa.DataCreacio;
+            enterprise.Actiu = empresa.Actiu;
 
             context.SaveChanges();
 

@@ -74,7 +74,7 @@ namespace SYSADEX.Employees
                 gdvPrevWorks.DataSource = TA;
                 gdvPrevWorks.DataBind();
 
-                IQueryable FA = files.getFiles(empId);
+                IQueryable FA = SYSADEXLinkLayer.Employees.files.getFiles(empId);
                 gdvFiles.DataSource = FA;
                 gdvFiles.DataBind();
 
@@ -677,7 +677,7 @@ namespace SYSADEX.Employees
                 ViewState["ModePnl5"] = "Editar";
                 ViewState["IdFixer"] = idFile;
 
-                var attachmentFile = files.getFileById(idFile);
+                var attachmentFile = SYSADEXLinkLayer.Employees.files.getFileById(idFile);
                 txtPnl5Nom.Text = attachmentFile.NomFitxer;
                 txtPnl5Descripcio.Text = attachmentFile.Descripcio;
                 divPnl5FileUpload.Visible = false;
@@ -686,11 +686,11 @@ namespace SYSADEX.Employees
             }
             else if (e.CommandName == "Esborrar")
             {
-                files.deleteFile(idFile);
+                SYSADEXLinkLayer.Employees.files.deleteFile(idFile);
                 // This casts Session["EmployeeID"] directly to Guid. It only works if the session
                 // stores a Guid and not a string. Elsewhere the value is read through ToString and
                 // parsed.
-                var BB = files.getFiles((Guid)Session["EmployeeID"]);
+                var BB = SYSADEXLinkLayer.Employees.files.getFiles((Guid)Session["EmployeeID"]);
                 gdvFiles.DataSource = BB;
                 gdvFiles.DataBind();
 
@@ -740,18 +740,18 @@ namespace SYSADEX.Employees
                     objFile.FileSize = Temparray.Length;
                     objFile.FileName = AsyncFileUpload1.FileName;
 
-                    files.addFile(objFile);
+                    SYSADEXLinkLayer.Employees.files.addFile(objFile);
                 }
             }
             else if (ViewState["ModePnl5"].ToString() == "Editar")
             {
                 var idFixer = Guid.Parse(ViewState["IdFixer"].ToString());
-                var fitxer = files.getFileById(idFixer);
+                var fitxer = SYSADEXLinkLayer.Employees.files.getFileById(idFixer);
                 fitxer.NomFitxer = txtPnl5Nom.Text;
                 fitxer.Descripcio = txtPnl5Descripcio.Text;
-                files.updateFile(fitxer);
+                SYSADEXLinkLayer.Employees.files.updateFile(fitxer);
             }
-            var CC = files.getFiles(empId);
+            var CC = SYSADEXLinkLayer.Employees.files.getFiles(empId);
             gdvFiles.DataSource = CC;
             gdvFiles.DataBind();
             // Session["Fitxer"] is cleared after every accept, and also on exit, so that a file

@@ -1,6 +1,5 @@
 using System;
 using System.Web.UI;
-using SYSADEXLinkLayer.Encapsulations;
 using System.Data;
 using System.Web;
 using System.Web.Security;
@@ -437,7 +436,7 @@ namespace SYSADEX.Enterprises
 
                     Contacts.updateContact(contacte, out Resposta);
 
-                    if (Resposta == ContactsResponse.OperacioAmbExit)
+                    if (Resposta == ContactsResponse.Correct)
                     {
 
                         lblResposta.Text = "El registre s'ha actualitzat correctament";
@@ -462,9 +461,9 @@ namespace SYSADEX.Enterprises
                     // Resposta is set to success before addContact is called. The success text
                     // therefore appears whenever addContact does not throw, and failures reach the
                     // catch block.
-                    Resposta = ContactsResponse.OperacioAmbExit;
+                    Resposta = ContactsResponse.Correct;
                     Contacts.addContact(contacte);
-                    if (Resposta == ContactsResponse.OperacioAmbExit)
+                    if (Resposta == ContactsResponse.Correct)
                     {
                         lblResposta.Text = "El registre s'ha inserit correctament";
                     }

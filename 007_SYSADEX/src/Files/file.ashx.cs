@@ -24,7 +24,7 @@ namespace SYSADEX.Files
             Guid idfile = Guid.Parse(context.Request.QueryString["Idfile"].ToString());
 
             //anem a la capa de dades a buscar l'arxiu
-            FitxerAdjunt attachment = files.getFileById(idfile);
+            FitxerAdjunt attachment = SYSADEXLinkLayer.Employees.files.getFileById(idfile);
 
             context.Response.Clear();
             context.Response.ClearHeaders();

@@ -103,7 +103,7 @@ namespace SYSADEX.cEmpreses
             {
                 Enterprise.addEnterpriseContact(_enterprise, _enterpriseContact);
 
-                Link.Mail.sendEmailTo(this.Context, _enterpriseContact.IdEmpleat, _enterpriseContact.Email, 2);
+                SYSADEXLinkLayer.Link.Mail.sendEmailTo(this.Context, _enterpriseContact.IdEmpleat, _enterpriseContact.Email, 2);
 
                 imgPnl1.ImageUrl = "~/images/check.png";
 

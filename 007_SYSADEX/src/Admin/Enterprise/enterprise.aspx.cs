@@ -490,7 +490,7 @@ namespace SYSADEX.Admin.Enterprise
                 ContactsResponse cr;
                 Contacts.updateContact(c, out cr);
 
-                if (cr == ContactsResponse.OK)
+                if (cr == ContactsResponse.Correct)
                 {
                     lblResposta.Text = "El registre s'ha actualitzat correctament";
                 }
@@ -513,13 +513,13 @@ namespace SYSADEX.Admin.Enterprise
                 ec.IdEmpresa = Guid.Parse(ViewState["EnterpriseID"].ToString());                
                 ec.Password = HashCipher.cipherText(txtPnl2Password1.Text);
 
-                ContactsResponse cr = ContactsResponse.OK;
+                ContactsResponse cr = ContactsResponse.Correct;
             
 
                     
                 Contacts.addContact(ec);
 
-                if (cr == ContactsResponse.OK)
+                if (cr == ContactsResponse.Correct)
                 {
                     lblResposta.Text = "El registre s'ha inserit correctament";
                 }

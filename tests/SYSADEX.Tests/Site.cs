@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Xunit;
+
+namespace SYSADEX.Tests
+{
+    /// <summary>
+    /// Starts the site the way start.sh does, on its own ports, for the tests of the "Site" collection.
+    /// </summary>
+    public class SiteFixture : IDisposable
+    {
+        public static readonly int Port = int.Parse(Environment.GetEnvironmentVariable("SYSADEX_TEST_PORT") ?? "8091");
+        public static readonly string Root = FindRoot();
+        public static string SiteDir { get { return Path.Combine(Root, "007_SYSADEX", "src"); } }
+
+        public SiteFixture() { Run(""); }
+        public void Dispose() { Run("stop"); }
+
+        static void Run(string arg)
+        {
+            var psi = new ProcessStartInfo("bash", "start.sh " + arg) { WorkingDirectory = Root, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            psi.EnvironmentVariables["HTTP_PORT"] = Port.ToString();
+            psi.EnvironmentVariables["FCGI_PORT"] = (Port + 1000).ToString();
+            using (var p = Process.Start(psi))
+            {
+                string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+                p.WaitForExit();
+                if (p.ExitCode != 0) throw new Exception("start.sh " + arg + " failed: " + output);
+            }
+        }
+
+        static string FindRoot()
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "start.sh"))) dir = dir.Parent;
+            return dir.FullName;
+        }
+
+        /// <summary>The newest activation mail sent to the address, waited for a few seconds.</summary>
+        public static string MailTo(string address)
+        {
+            var folder = Path.Combine(Root, ".run", "mail");
+            for (int i = 0; i < 40; i++)
+            {
+                var found = Directory.GetFiles(folder, "*", SearchOption.AllDirectories)
+                    .Select(f => File.ReadAllText(f)).Where(t => t.Contains(address)).LastOrDefault();
+                if (found != null) return found.Replace("=\r\n", "").Replace("=\n", "").Replace("=3D", "=");
+                Thread.Sleep(250);
+            }
+            return null;
+        }
+    }
+
+    [CollectionDefinition("Site")]
+    public class SiteCollection : ICollectionFixture<SiteFixture> { }
+
+    /// <summary>
+    /// A browser for Web Forms pages: keeps cookies, and posts back every field of the last page
+    /// (hidden fields, inputs, checked boxes, selected options) with the values the test gives.
+    /// </summary>
+    public class Browser
+    {
+        readonly HttpClient client;
+        public string Html { get; private set; }
+        public Uri Url { get; private set; }
+        public HttpStatusCode Status { get; private set; }
+
+        public Browser(bool followRedirects = true)
+        {
+            client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = followRedirects });
+            client.BaseAddress = new Uri("http://127.0.0.1:" + SiteFixture.Port + "/");
+        }
+
+        public Browser Get(string path)
+        {
+            return Send(new HttpRequestMessage(HttpMethod.Get, path.TrimStart('/')));
+        }
+
+        /// <summary>Clicks a submit button (its name, e.g. "ctl00$MainContent$btnCercar").</summary>
+        public Browser Click(string button, params string[] fields)
+        {
+            var form = Fields(fields);
+            form[button] = "x";
+            return Post(form, null);
+        }
+
+        /// <summary>Raises __doPostBack(target, argument), as a LinkButton, a grid command or an AutoPostBack list does.</summary>
+        public Browser PostBack(string target, string argument, params string[] fields)
+        {
+            var form = Fields(fields);
+            form["__EVENTTARGET"] = target;
+            form["__EVENTARGUMENT"] = argument ?? "";
+            return Post(form, null);
+        }
+
+        /// <summary>Clicks a button with a file posted in the named file input.</summary>
+        public Browser Upload(string button, string fileInput, string fileName, byte[] data, params string[] fields)
+        {
+            var form = Fields(fields);
+            form[button] = "x";
+            return Post(form, Tuple.Create(fileInput, fileName, data));
+        }
+
+        Dictionary<string, string> Fields(string[] pairs)
+        {
+            var form = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(Html, @"<input\b[^>]*>", RegexOptions.IgnoreCase))
+            {
+                string type = Attr(m.Value, "type") ?? "text", name = Attr(m.Value, "name");
+                if (name == null || type == "submit" || type == "button" || type == "image" || type == "file") continue;
+                if ((type == "checkbox" || type == "radio") && !Regex.IsMatch(m.Value, @"\bchecked\b", RegexOptions.IgnoreCase)) continue;
+                form[name] = WebUtility.HtmlDecode(Attr(m.Value, "value") ?? (type == "checkbox" ? "on" : ""));
+            }
+            foreach (Match m in Regex.Matches(Html, @"<select\b([^>]*)>(.*?)</select>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
+            {
+                var options = Regex.Matches(m.Groups[2].Value, @"<option\b[^>]*>", RegexOptions.IgnoreCase).Cast<Match>().ToList();
+                var chosen = options.FirstOrDefault(o => o.Value.Contains("selected")) ?? options.FirstOrDefault();
+                if (chosen != null) form[Attr(m.Groups[1].Value, "name")] = WebUtility.HtmlDecode(Attr(chosen.Value, "value"));
+            }
+            foreach (Match m in Regex.Matches(Html, @"<textarea\b([^>]*)>(.*?)</textarea>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
+                form[Attr(m.Groups[1].Value, "name")] = WebUtility.HtmlDecode(m.Groups[2].Value.TrimStart('\r', '\n'));
+            for (int i = 0; i + 1 < pairs.Length; i += 2) form[pairs[i]] = pairs[i + 1];
+            return form;
+        }
+
+        Browser Post(Dictionary<string, string> form, Tuple<string, string, byte[]> file)
+        {
+            var action = WebUtility.HtmlDecode(Regex.Match(Html, @"<form\b[^>]*action=""([^""]*)""", RegexOptions.IgnoreCase).Groups[1].Value);
+            var request = new HttpRequestMessage(HttpMethod.Post, new Uri(Url, action));
+            if (file == null)
+                request.Content = new FormUrlEncodedContent(form);
+            else
+            {
+                var multipart = new MultipartFormDataContent();
+                foreach (var pair in form) multipart.Add(new StringContent(pair.Value), pair.Key);
+                var bytes = new ByteArrayContent(file.Item3);
+                bytes.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("application/octet-stream");
+                multipart.Add(bytes, file.Item1, file.Item2);
+                request.Content = multipart;
+            }
+            return Send(request);
+        }
+
+        Browser Send(HttpRequestMessage request)
+        {
+            var response = client.SendAsync(request).Result;
+            Status = response.StatusCode;
+            Url = response.RequestMessage.RequestUri;
+            Html = response.Content.ReadAsStringAsync().Result;
+            return this;
+        }
+
+        public HttpResponseMessage Raw(string path)
+        {
+            return client.GetAsync(path.TrimStart('/')).Result;
+        }
+
+        static string Attr(string tag, string name)
+        {
+            var m = Regex.Match(tag, @"\b" + name + @"\s*=\s*(""([^""]*)""|'([^']*)')", RegexOptions.IgnoreCase);
+            return m.Success ? (m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value) : null;
+        }
+
+        /// <summary>The text of the element with the given id (a Label's span, say), or null.</summary>
+        public string Text(string id)
+        {
+            var m = Regex.Match(Html, @"<(\w+)[^>]*\bid=""" + Regex.Escape(id) + @"""[^>]*>(.*?)</\1>", RegexOptions.Singleline);
+            return m.Success ? WebUtility.HtmlDecode(Regex.Replace(m.Groups[2].Value, "<[^>]+>", "")).Trim() : null;
+        }
+    }
+}

@@ -79,7 +79,8 @@ namespace SYSADEX.Enterprises
                 contacte.Email = txtEmail.Text;
                 contacte.Actiu = chkActiu.Checked;
                 contacte.IdEmpresa = Guid.Parse(Session["EnterpriseID"].ToString());
-                contacte.Password = txtPassword1.Text;
+                contacte.Activat = true;
+                contacte.Password = SYSADEXLinkLayer.Security.HashCipher.cipherText(txtPassword1.Text);
 
                 SYSADEXLinkLayer.Enterprises.Contacts.addContact(contacte);
             }

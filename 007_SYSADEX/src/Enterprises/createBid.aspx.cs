@@ -29,12 +29,13 @@ namespace SYSADEX.Enterprises
             if (!this.Page.IsPostBack && !this.IsCallback)
             {
                 //Inicialitzem el menu
-                if (Session["AdministratorID"] != null)
+                if (Session["AdministratorID"] != null && Session["EditBid"] != null)
                 {
-                    Menu1.Items[0].NavigateUrl = "~/Admin/Enterprise/enterprise.aspx?IdAction=1";
-                    Menu1.Items[1].NavigateUrl = "~/Admin/Enterprise/enterprise.aspx?IdAction=2";
-                    Menu1.Items[2].NavigateUrl = "~/Admin/Enterprise/enterprise.aspx?IdAction=3";
-                    Menu1.Items[3].NavigateUrl = "~/Admin/Enterprise/enterprise.aspx?IdAction=4";
+                    var _idEmpresa = SYSADEXLinkLayer.Bids.Bids.getBidByIdBid((Guid)Session["EditBid"]).IdEmpresa;
+                    Menu1.Items[0].NavigateUrl = "~/Admin/Enterprise/enterprise.aspx?IdAction=1&Id=" + _idEmpresa;
+                    Menu1.Items[1].NavigateUrl = "~/Admin/Enterprise/enterprise.aspx?IdAction=2&Id=" + _idEmpresa;
+                    Menu1.Items[2].NavigateUrl = "~/Admin/Enterprise/enterprise.aspx?IdAction=3&Id=" + _idEmpresa;
+                    Menu1.Items[3].NavigateUrl = "~/Admin/Enterprise/enterprise.aspx?IdAction=4&Id=" + _idEmpresa;
                 }
 
                 //Inicialitzem el combobox amb les provincies                
@@ -116,7 +117,7 @@ namespace SYSADEX.Enterprises
                 if (Guid.TryParse(Session["EditBid"].ToString(), out _idbid))
                     _bEditar = true;
                          
-            if (_idEnterprise != null)
+            if (_idEnterprise != null || _bEditar)
             {
                 var oferta= SYSADEXLinkLayer.Bids.Bids.getInstance();
                 if (!_bEditar)
@@ -135,7 +136,7 @@ namespace SYSADEX.Enterprises
                 oferta.SalariMinim = txtSalariMinim.Text;
                 oferta.SalariMaxim = txtSalariMaxim.Text;
                 oferta.CodiCategoria = int.Parse(cmbCategories.SelectedValue);
-                oferta.IdEmpresa = (Guid)_idEnterprise;
+                oferta.IdEmpresa = _idEnterprise ?? oferta.IdEmpresa;
                 oferta.CodiProvincia = int.Parse(cmbProvincia.SelectedValue);
                 oferta.CodiMunicipi = int.Parse(cmbMunicipi.SelectedValue);
                 oferta.Vacants = int.Parse(txtVacants.Text);

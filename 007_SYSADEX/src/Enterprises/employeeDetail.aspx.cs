@@ -14,7 +14,7 @@ namespace SYSADEX.Enterprises
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (Session["enterpriseId"] == null)
+            if (Session["enterpriseId"] == null && Session["AdministratorID"] == null)
             {
                 FormsAuthentication.RedirectToLoginPage(ClientQueryString);
                 Response.Redirect("~/Account/login.aspx");

@@ -12,7 +12,7 @@ namespace SYSADEX.Admin.Admins
             // Pages under the admin area require a signed-in administrator; without one the
             // request ends here with a redirect to the admin login.
             if (Session["AdministratorID"] == null)
-                Response.Redirect("~/Admin/Login.aspx", true);
+                Response.Redirect("~/Admin/login.aspx", true);
             // The grid is bound only on first load; postbacks rely on view state so row commands
             // still find their rows.
             if (!IsPostBack)

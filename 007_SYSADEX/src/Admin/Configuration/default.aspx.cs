@@ -65,9 +65,9 @@ namespace SYSADEX.Admin.Configuration {
        
         protected void Page_Load(object sender, EventArgs e) {
             if (!Page.IsPostBack) {
-                // Only View01 is reachable without "AdminID"; the other three tabs are added only
-                // when that key is present.
-                if (Session["AdminID"] != null) { 
+                // Only View01 is reachable without "AdministratorID"; the other three tabs are added
+                // only when that key is present.
+                if (Session["AdministratorID"] != null) { 
                     Menu1.Items.Add(new MenuItem("Configuració Correu","2"));
                     Menu1.Items.Add(new MenuItem("Auditoria de Registres", "3"));
                     Menu1.Items.Add(new MenuItem("Configuració de Consultes", "4"));
@@ -106,27 +106,27 @@ namespace SYSADEX.Admin.Configuration {
 
         protected void btnDesar_Click(object sender, EventArgs e) {
             try {
-                // The AppSettings collection comes from ConfigurationManager and is normally
-                // read-only. If the assignment throws, the catch shows the generic error message.
-                ConfigurationManager.AppSettings["NomLlocWeb"] = txtNomLLocWeb.Text;
-                ConfigurationManager.AppSettings["URLLlocWeb"] = txtURLLlocWeb.Text;
-                ConfigurationManager.AppSettings["AdminEmail"] = txtAdminEmail.Text;
+                var config = System.Web.Configuration.WebConfigurationManager.OpenWebConfiguration("~");
+                config.AppSettings.Settings["NomLlocWeb"].Value = txtNomLLocWeb.Text;
+                config.AppSettings.Settings["URLLlocWeb"].Value = txtURLLlocWeb.Text;
+                config.AppSettings.Settings["AdminEmail"].Value = txtAdminEmail.Text;
                 // bool.ToString writes "True" or "False", which matches the exact string
                 // SiteMaster checks.
-                ConfigurationManager.AppSettings["WebOFFLine"] = chkOFFLineService.Checked.ToString();
-                ConfigurationManager.AppSettings["DebugEmail"] = txtEmailDebug.Text;
-                ConfigurationManager.AppSettings["SMTPServer"] = txtSMTPServer.Text;
-                ConfigurationManager.AppSettings["SMTPLogin"] = txtSMTPUser.Text;
+                config.AppSettings.Settings["WebOFFLine"].Value = chkOFFLineService.Checked.ToString();
+                config.AppSettings.Settings["DebugEmail"].Value = txtEmailDebug.Text;
+                config.AppSettings.Settings["SMTPServer"].Value = txtSMTPServer.Text;
+                config.AppSettings.Settings["SMTPLogin"].Value = txtSMTPUser.Text;
                 // If the field is posted back empty, the stored SMTP password is set to empty too.
-                ConfigurationManager.AppSettings["SMTPPassword"] = txtSMTPPass.Text;
-                ConfigurationManager.AppSettings["SMTPPort"] = txtSMTPPort.Text;
-                ConfigurationManager.AppSettings["SMTPReqAuth"] = chkReqAuth.Checked.ToString();
-                ConfigurationManager.AppSettings["SMTPReqSsl"] = chkSMTPSSL.Checked.ToString();
-                ConfigurationManager.AppSettings["logEntry"] = chkLogEntry.Checked.ToString();
-                ConfigurationManager.AppSettings["logChangePassword"] = chkLogChangePassword.Checked.ToString();
+                config.AppSettings.Settings["SMTPPassword"].Value = txtSMTPPass.Text;
+                config.AppSettings.Settings["SMTPPort"].Value = txtSMTPPort.Text;
+                config.AppSettings.Settings["SMTPReqAuth"].Value = chkReqAuth.Checked.ToString();
+                config.AppSettings.Settings["SMTPReqSsl"].Value = chkSMTPSSL.Checked.ToString();
+                config.AppSettings.Settings["logEntry"].Value = chkLogEntry.Checked.ToString();
+                config.AppSettings.Settings["logChangePassword"].Value = chkLogChangePassword.Checked.ToString();
                 // chkRestorePass, chkBinds, chkExpire and txtExpireTime are never loaded or saved
                 // here.
-                ConfigurationManager.AppSettings["logModifyData"] = chkLogModifyData.Checked.ToString();
+                config.AppSettings.Settings["logModifyData"].Value = chkLogModifyData.Checked.ToString();
+                config.Save();
                 lblPnl1Resposta.Text = "El canvis s'han realitzat correctament";
                 Image1.ImageUrl = "~/images/check.png";
                 ModalPopupExtender01.Show();

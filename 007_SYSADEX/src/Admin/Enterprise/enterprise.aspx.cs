@@ -352,7 +352,11 @@ namespace SYSADEX.Admin.Enterprise
 
         protected void btnCercar_Click(object sender, EventArgs e)
         {
-       
+            Guid? titulacio = null;
+            if (ddlTitulacio.SelectedValue != "0")
+                titulacio = Guid.Parse(ddlTitulacio.SelectedValue);
+            gdvCercaTreballadors.DataSource = SYSADEXLinkLayer.Employees.Employee.getEmployees(txtParClau.Text, titulacio, int.Parse(ddlProvincia.SelectedValue));
+            gdvCercaTreballadors.DataBind();
         }
 
         protected void gdvCercaTreballadors_RowCreated(object sender, GridViewRowEventArgs e)
@@ -364,8 +368,8 @@ namespace SYSADEX.Admin.Enterprise
 
         protected void gdvCercaTreballadors_RowCommand(object sender, GridViewCommandEventArgs e)
         {
-            
-
+            if (e.CommandName == "Detall")
+                Response.Redirect("~/Enterprises/employeeDetail.aspx?Id=" + gdvCercaTreballadors.Rows[int.Parse(e.CommandArgument.ToString())].Cells[0].Text);
         }
 
         protected void gdvActiveBids_RowDataBound(object sender, GridViewRowEventArgs e)

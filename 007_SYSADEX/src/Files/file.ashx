@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" CodeBehind="file.ashx.cs" Class="SYSADEX.Files.file" %>

@@ -41,7 +41,7 @@ if ! (exec 3<>"/dev/tcp/127.0.0.1/$SMTP_PORT") 2>/dev/null; then
     setsid /usr/bin/python3 -m aiosmtpd -n -l "127.0.0.1:$SMTP_PORT" -c aiosmtpd.handlers.Mailbox "$mail" >"$here/.run/mail.log" 2>&1 < /dev/null &
 fi
 
-setsid fastcgi-mono-server4 /applications=/:"$site" /socket=tcp:127.0.0.1:"$FCGI_PORT" >"$run/fcgi.log" 2>&1 < /dev/null &
+TMPDIR="$run/tmp" setsid fastcgi-mono-server4 /applications=/:"$site" /socket=tcp:127.0.0.1:"$FCGI_PORT" >"$run/fcgi.log" 2>&1 < /dev/null &
 echo $! > "$run/fcgi.pid"
 
 cat > "$run/nginx.conf" <<CONF

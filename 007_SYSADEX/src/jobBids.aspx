@@ -38,13 +38,14 @@
             </p>
             <asp:GridView ID="dgvOfertes" runat="server" AutoGenerateColumns="false" GridLines="None" CellPadding="4"
                 OnRowCommand="dgvOfertes_RowCommand" OnRowCreated="dgvOfertes_RowCreated" EmptyDataText="No hi ha cap oferta que compleixi els criteris de cerca.">
+                <%-- Bids.getBids reads its columns from PostgreSQL, which gives the names in lower case. --%>
                 <Columns>
-                    <asp:BoundField DataField="IdOferta" HeaderText="IdOferta" />
-                    <asp:BoundField DataField="IdEmpresa" HeaderText="IdEmpresa" />
-                    <asp:BoundField DataField="Data" HeaderText="Data" DataFormatString="{0:d}" />
-                    <asp:ButtonField DataTextField="NomOferta" HeaderText="Oferta" CommandName="Sel" />
-                    <asp:BoundField DataField="Municipi" HeaderText="Municipi" />
-                    <asp:ButtonField DataTextField="NomEmpresa" HeaderText="Empresa" CommandName="Emp" />
+                    <asp:BoundField DataField="idoferta" HeaderText="IdOferta" />
+                    <asp:BoundField DataField="idempresa" HeaderText="IdEmpresa" />
+                    <asp:BoundField DataField="data" HeaderText="Data" DataFormatString="{0:d}" />
+                    <asp:ButtonField DataTextField="nomoferta" HeaderText="Oferta" CommandName="Sel" />
+                    <asp:BoundField DataField="municipi" HeaderText="Municipi" />
+                    <asp:ButtonField DataTextField="nomempresa" HeaderText="Empresa" CommandName="Emp" />
                 </Columns>
             </asp:GridView>
         </ContentTemplate>

@@ -23,7 +23,7 @@ namespace SYSADEX.Tests
             Exec("INSERT INTO Inscripcions VALUES (@p0,now(),1,NULL,@p1,@p2)", Guid.NewGuid(), bid, seeker);
             var b = OpenSeeker(seeker);
 
-            b.PostBack(M + "Menu1", "1").PostBack(M + "cmbProvincia", "", M + "cmbProvincia", "2");
+            Tab(b, 1).PostBack(M + "cmbProvincia", "", M + "cmbProvincia", "2");
             b.Click(M + "btnUpdate", M + "txtNom", "Aina Maria", M + "chkActivat", "on", M + "chkPubDirectory", "on", M + "txtCP", "17001", M + "cmbMunicipi", "6");
             Assert.Equal("El registre s'ha actualitzat correctament", b.Text("ctl00_MainContent_lblPnl06"));
             Assert.Equal("Aina Maria|True|True|17001|6", Scalar("SELECT Nom||'|'||initcap(Activat::text)||'|'||initcap(DirectoriPublic::text)||'|'||CP||'|'||CodiMunicipi FROM Treballadors WHERE IdTreballador=@p0", seeker));
@@ -32,21 +32,21 @@ namespace SYSADEX.Tests
             Assert.Equal("S'ha canviat la contrasenya satisfactòriament.", b.Text("ctl00_MainContent_lblResultat"));
             Assert.Equal(cipherText("nova123"), Scalar("SELECT Password FROM Treballadors WHERE IdTreballador=@p0", seeker));
 
-            b.PostBack(M + "Menu1", "2").Click(M + "btnAfegirEstudiReglat").Click(M + "btnPnl2Acceptar",
+            Tab(b, 2).Click(M + "btnAfegirEstudiReglat").Click(M + "btnPnl2Acceptar",
                 M + "txtPnl2Nom", "UAB", M + "ddlPnl2Estudis", Degree1, M + "txtPnl2DataInici", "09/08", M + "txtPnl2DataFinal", "06/12", M + "chkPnl2Finalitzat", "on");
             Assert.Contains(">UAB<", b.Html);
-            b.PostBack(M + "Menu1", "3").Click(M + "btnAfegirEstudinoReglat").Click(M + "btnPnl3Acceptar",
-                M + "txtPnl3Nom", "Curs de SQL", M + "txtPnl3DataInici", "01/13", M + "txtpnl3Hores", "40", M + "txtPnl3Descripcio", "Bases de dades");
-            b.PostBack(M + "Menu1", "4").Click(M + "btnAfegirTreballAnterior").Click(M + "btnPnl4Acceptar",
+            Tab(b, 3).Click(M + "btnAfegirEstudinoReglat").Click(M + "btnPnl3Acceptar",
+                M + "txtPnl3Nom", "Curs de SQL", M + "txtPnl3DataInici", "01/13", M + "txtPnl3DataFinal", "06/13", M + "txtpnl3Hores", "40", M + "txtPnl3Descripcio", "Bases de dades");
+            Tab(b, 4).Click(M + "btnAfegirTreballAnterior").Click(M + "btnPnl4Acceptar",
                 M + "txtPnl4Nom", "Acme", M + "txtPnl4DataInici", "02/13", M + "txtPnl4DataFinal", "03/15", M + "txtPnl4PerCarrec", "2", M + "txtPnl4Descripcio", "Web");
-            b.PostBack(M + "Menu1", "5").Click(M + "btnAfegirFitxer").Upload(M + "btnPnl5Acceptar", M + "AsyncFileUpload1", "cv.txt", Encoding.ASCII.GetBytes("CV-AINA"),
+            Tab(b, 5).Click(M + "btnAfegirFitxer").Upload(M + "btnPnl5Acceptar", M + "AsyncFileUpload1", "cv.txt", Encoding.ASCII.GetBytes("CV-AINA"),
                 M + "txtPnl5Nom", "Currículum", M + "txtPnl5Descripcio", "CV");
-            Assert.Equal("UAB|2008-09|2012-06|t", Scalar("SELECT e.Nom||'|'||to_char(DataInici,'YYYY-MM')||'|'||to_char(DataFinal,'YYYY-MM')||'|'||Finalitzat FROM EstudisReglats e WHERE IdTreballador=@p0 AND IdTitulacio=@p1", seeker, Guid.Parse(Degree1)));
+            Assert.Equal("UAB|2008-09|2012-06|true", Scalar("SELECT e.Nom||'|'||to_char(DataInici,'YYYY-MM')||'|'||to_char(DataFinal,'YYYY-MM')||'|'||Finalitzat FROM EstudisReglats e WHERE IdTreballador=@p0 AND IdTitulacio=@p1", seeker, Guid.Parse(Degree1)));
             Assert.Equal(40, Scalar("SELECT Hores FROM EstudisNOReglats WHERE IdTreballador=@p0 AND Nom='Curs de SQL'", seeker));
             Assert.Equal(2, Scalar("SELECT PerACarrec FROM TreballsAnteriors WHERE IdTreballador=@p0 AND Nom='Acme'", seeker));
             Assert.Equal("CV-AINA", Encoding.ASCII.GetString((byte[])Scalar("SELECT FileData FROM FitxersAdjunts WHERE IdTreballador=@p0 AND NomFitxer='Currículum'", seeker)));
 
-            b.PostBack(M + "Menu1", "6");
+            Tab(b, 6);
             Assert.Contains("Oferta " + bid, b.Html);
             Assert.Equal("/Jobs/bid.aspx?IdBid=" + bid, b.PostBack(M + "dgvOfertes", "Link$0").Url.PathAndQuery);
         }
@@ -63,7 +63,7 @@ namespace SYSADEX.Tests
             Exec("INSERT INTO Inscripcions VALUES (@p0,now(),2,NULL,@p1,@p2)", Guid.NewGuid(), discarded, seeker);
             var b = OpenSeeker(seeker);
 
-            b.PostBack(M + "Menu1", "2");
+            Tab(b, 2);
             Assert.Contains("- -", Rows(b, "gdvEstudisReglats")[0]);
             Assert.Contains(">NO<", Rows(b, "gdvEstudisReglats")[0]);
             b.PostBack(M + "gdvEstudisReglats", "Editar$0");
@@ -71,13 +71,13 @@ namespace SYSADEX.Tests
             b.Click(M + "btnPnl2Acceptar", M + "txtPnl2Nom", "UdG bis", M + "chkPnl2Finalitzat", "on", M + "txtPnl2DataFinal", "07/12");
             Assert.Equal("UdG bis|2012-07", Scalar("SELECT Nom||'|'||to_char(DataFinal,'YYYY-MM') FROM EstudisReglats WHERE IdTreballador=@p0", seeker));
             b.PostBack(M + "gdvEstudisReglats", "Esborrar$0");
-            b.PostBack(M + "Menu1", "4").PostBack(M + "gdvPrevWorks", "Esborrar2$0");
-            b.PostBack(M + "Menu1", "5");
+            Tab(b, 4).PostBack(M + "gdvPrevWorks", "Esborrar2$0");
+            Tab(b, 5);
             Assert.Equal("AB", b.PostBack(M + "gdvFiles", "Download$0").Html);
-            b.Get("/Admin/Employee/employee.aspx?id=" + seeker).PostBack(M + "Menu1", "5").PostBack(M + "gdvFiles", "Esborrar$0");
+            Tab(b.Get("/Admin/Employee/employee.aspx?id=" + seeker), 5).PostBack(M + "gdvFiles", "Esborrar$0");
             Assert.Equal(0L, Scalar("SELECT (SELECT count(*) FROM EstudisReglats WHERE IdTreballador=@p0)+(SELECT count(*) FROM TreballsAnteriors WHERE IdTreballador=@p0)+(SELECT count(*) FROM FitxersAdjunts WHERE IdTreballador=@p0)", seeker));
 
-            b.PostBack(M + "Menu1", "6");
+            Tab(b, 6);
             Assert.Contains("L'oferta ha estat cancel·lada", RowHtml(b, "dgvOfertes", "Oferta " + cancelled));
             Assert.Contains("La candidatura ha estat descartada", RowHtml(b, "dgvOfertes", "Oferta " + discarded));
         }
@@ -98,14 +98,14 @@ namespace SYSADEX.Tests
             Assert.Equal("El registre s'ha actualitzat correctament", b.Text("ctl00_MainContent_lblPnl1Resposta"));
             Assert.Equal("Empresa nova|True|25|1999", Scalar("SELECT Nom||'|'||initcap(Actiu::text)||'|'||NumTreballadors||'|'||extract(year FROM DataCreacio) FROM Empreses WHERE IdEmpresa=@p0", company));
 
-            b.PostBack(M + "Menu1", "2").Click(M + "btnAfegirContacte").Click(M + "btnPnl2Acceptar", M + "txtPnl2Nom", "Dolors", M + "txtPnl2Cognom1", "Puig",
+            Tab(b, 2).Click(M + "btnAfegirContacte").Click(M + "btnPnl2Acceptar", M + "txtPnl2Nom", "Dolors", M + "txtPnl2Cognom1", "Puig",
                 M + "txtPnl2Email", contact, M + "txtPnl2Password1", "secret1", M + "txtPnl2Password2", "secret1");
             Assert.Equal("El registre s'ha inserit correctament", b.Text("ctl00_MainContent_lblResposta"));
             Assert.Equal(cipherText("secret1"), Scalar("SELECT Password FROM EmpresaContactes WHERE Email=@p0 AND IdEmpresa=@p1 AND Activat", contact, company));
 
-            b.PostBack(M + "Menu1", "4");
+            Tab(b, 4);
             Assert.Contains("Oferta " + old, b.Html);
-            b.PostBack(M + "Menu1", "3");
+            Tab(b, 3);
             Assert.Equal("1", b.Text("ctl00_MainContent_lblNumOfertesActives"));
             b.PostBack(M + "gdvActiveBids$ctl02$lnkCandidats", "");
             Assert.Equal("/Enterprises/userInscriptions.aspx?Id=" + bid, b.Url.PathAndQuery);
@@ -138,9 +138,10 @@ namespace SYSADEX.Tests
         [Fact]
         public void AdminPagesWithoutAdministratorSessionLeave()
         {
-            Assert.EndsWith("/Account/login.aspx", new Browser().Get("/Admin/Enterprise/enterprise.aspx?Id=" + Guid.NewGuid()).Url.AbsolutePath);
+            // The company page also signs out an administrator who comes without a company id.
             Assert.EndsWith("/Account/login.aspx", AdminTests.LogIn(new Browser()).Get("/Admin/Enterprise/enterprise.aspx").Url.AbsolutePath);
-            Assert.DoesNotContain("/Admin/Employee/employee.aspx", new Browser().Get("/Admin/Employee/employee.aspx?id=" + Guid.NewGuid()).Url.AbsolutePath);
+            foreach (var url in new[] { "/Admin/Enterprise/enterprise.aspx?Id=", "/Admin/Employee/employee.aspx?id=" })
+                Assert.EndsWith("/Account/login.aspx", new Browser().Get(url + Guid.NewGuid()).Url.AbsolutePath);
         }
 
         // ---- test data (parameterized SQL) and page helpers ----
@@ -194,9 +195,13 @@ namespace SYSADEX.Tests
             return b;
         }
 
+        /// <summary>Clicks the page's Menu1 item of that value (Mono posts the item's index).</summary>
+        static Browser Tab(Browser b, int value) { return b.PostBack(M + "Menu1", (value - 1).ToString()); }
+
         static string Value(Browser b, string name)
         {
-            var m = Regex.Match(b.Html, @"<input\b[^>]*\bname=""" + Regex.Escape(name) + @"""[^>]*\bvalue=""([^""]*)""");
+            var input = Regex.Match(b.Html, @"<input\b[^>]*\bname=""" + Regex.Escape(name) + @"""[^>]*>").Value;
+            var m = Regex.Match(input, @"\bvalue=""([^""]*)""");
             return m.Success ? System.Net.WebUtility.HtmlDecode(m.Groups[1].Value) : null;
         }
 

@@ -19,7 +19,8 @@ namespace SYSADEX.Tests
         public void CompanyCreatesEditsAndClosesAnOffer()
         {
             Guid company = NewCompany();
-            var b = LoginCompany(company).Get("/").PostBack("ctl00$NavigationMenu", "CO");
+            var b = LoginCompany(company).Get("/");
+            b.PostBack("ctl00$NavigationMenu", Regex.Match(b.Html, @"NavigationMenu&#39;,&#39;(\w+)&#39;\)"">Crear Oferta<").Groups[1].Value);
             Assert.EndsWith("/Enterprises/createBid.aspx", b.Url.AbsolutePath);
             string name = "Oferta " + Guid.NewGuid().ToString("N");
             b.PostBack(M + "cmbProvincia", "", M + "cmbProvincia", "2");
@@ -180,7 +181,7 @@ namespace SYSADEX.Tests
 
         static string Value(Browser b, string name)
         {
-            var m = Regex.Match(b.Html, @"<input\b[^>]*\bname=""" + Regex.Escape(name) + @"""[^>]*\bvalue=""([^""]*)""");
+            var m = Regex.Match(Regex.Match(b.Html, @"<input\b[^>]*\bname=""" + Regex.Escape(name) + @"""[^>]*>").Value, @"\bvalue=""([^""]*)""");
             return m.Success ? System.Net.WebUtility.HtmlDecode(m.Groups[1].Value) : null;
         }
 

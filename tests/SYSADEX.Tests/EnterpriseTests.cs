@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Linq;
+using System.Text;
 using System.Text.RegularExpressions;
 using Npgsql;
 using Xunit;
@@ -21,7 +22,7 @@ namespace SYSADEX.Tests
             Assert.Contains("registrat correctament", b.Text("ctl00_MainContent_lblResposta"));
             Assert.Equal(false, Scalar("SELECT Activat FROM Empreses WHERE Nif=@p0", nif));
 
-            string link = Regex.Match(SiteFixture.MailTo(contact) ?? "", @"/activate\.aspx\?Id=[0-9a-f-]{36}&Codi=2").Value;
+            string link = Regex.Match(MailBody(contact), @"/activate\.aspx\?Id=[0-9a-f-]{36}&Codi=2").Value;
             Assert.NotEqual("", link);
             Assert.Equal("La empresa ja està donada d'alta al sistema.", Register(nif, "f" + u + "@prova.cat", "s" + u + "@prova.cat").Text("ctl00_MainContent_lblResposta"));
 
@@ -84,7 +85,7 @@ namespace SYSADEX.Tests
             var b = Login(company + "@prova.cat", "secret1").Get("/Enterprises/enterprise.aspx?IdAction=2");
             Assert.Equal("1", b.Text("ctl00_MainContent_lblNumOfertesActives"));
             Assert.Equal(new[] { "4", "1", "2" }, Links(Rows(b, "gdvActiveBids")[0]));
-            b.PostBack(M + "gdvActiveBids", "Inscriptions$0");
+            b.PostBack(Regex.Match(Rows(b, "gdvActiveBids")[0], @"__doPostBack\(&#39;([^&]*lnkCandidats)").Groups[1].Value, "");
             Assert.Equal("/Enterprises/userInscriptions.aspx?Id=" + open, b.Url.PathAndQuery);
 
             b.Get("/Enterprises/enterprise.aspx?IdAction=3");
@@ -141,7 +142,9 @@ namespace SYSADEX.Tests
             b.PostBack("", "", delete + ".x", "1", delete + ".y", "1");
             Assert.Equal(1L, Scalar("SELECT count(*) FROM EmpresaContactes WHERE IdEmpresa=@p0", company));
             b.PostBack(M + "gdvUsuaris", "Detall$0");
-            Assert.Matches(@"<input[^>]*id=""ctl00_MainContent_chkPnl2Actiu""[^>]*disabled|disabled[^>]*id=""ctl00_MainContent_chkPnl2Actiu""", b.Html);
+            Assert.Matches(@"<input[^>]*id=""ctl00_MainContent_chkPnl2Actiu""[^>]*disabled", b.Html);
+            b.Click(M + "btnPnl2Acceptar", M + "txtPnl2Telefon", "931111111");
+            Assert.Equal(true, Scalar("SELECT Actiu FROM EmpresaContactes WHERE IdEmpresa=@p0 AND Telefon='931111111'", company));
         }
 
         [Fact]
@@ -209,6 +212,20 @@ namespace SYSADEX.Tests
             Exec("INSERT INTO Treballadors VALUES (@p0,@p1,'Cognom','Segon',@p2,@p3,'','','Carrer 2',@p4,@p5,'08001',true,true,'x','1990-05-05',now(),@p6)",
                 id, name, id.ToString("N").Substring(0, 9), id + "@prova.cat", province * 4 - 3, province, publicCv);
             return id;
+        }
+
+        /// <summary>The body of the mail sent to the address (base64 bodies decoded), waited for a few seconds; "" if none.</summary>
+        static string MailBody(string address)
+        {
+            for (int i = 0; i < 40; i++, System.Threading.Thread.Sleep(250))
+                foreach (var file in System.IO.Directory.GetFiles(System.IO.Path.Combine(SiteFixture.Root, ".run", "mail"), "*", System.IO.SearchOption.AllDirectories))
+                {
+                    var parts = Regex.Split(System.IO.File.ReadAllText(file), @"\r?\n\r?\n");
+                    if (!parts[0].Contains(address)) continue;
+                    string body = string.Join("\n", parts.Skip(1));
+                    return parts[0].Contains("base64") ? Encoding.UTF8.GetString(Convert.FromBase64String(Regex.Replace(body, @"\s", ""))) : body;
+                }
+            return "";
         }
 
         static string Value(Browser b, string name)

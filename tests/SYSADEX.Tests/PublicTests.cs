@@ -130,7 +130,7 @@ namespace SYSADEX.Tests
             Assert.EndsWith("/default.aspx", b.Url.AbsolutePath);
             Assert.Contains(seeker + "@prova.cat", b.Text("ctl00_HeadLoginView_HeadLoginName"));
             Assert.Contains("Zona treballador", b.Html);
-            Assert.Equal(1, Regex.Matches(b.Get("/jobBids.aspx").Click(M + "btnCercar").Html, "Zona treballador").Count);
+            Assert.Single(Regex.Matches(b.Get("/jobBids.aspx").Click(M + "btnCercar").Html, "Zona treballador").Cast<Match>());
             Assert.Equal(1L, Scalar("SELECT count(*) FROM RegistreTreballadors WHERE IdTreballador=@p0 AND CodiOperacio=1 AND Resultat=1", seeker));
             Assert.Equal("1", Sqlite("SELECT count(*) FROM UsersInRoles WHERE Username='" + seeker + "@prova.cat' AND Rolename='Employees'"));
             b.PostBack("ctl00$HeadLoginView$lnkTancarSessio", "");

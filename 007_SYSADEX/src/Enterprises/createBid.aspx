@@ -85,13 +85,13 @@
             <asp:Button ID="btnModal02" runat="server" Text="" Style="display: none" CausesValidation="false" />
             <ajaxToolkit:ModalPopupExtender ID="ModalPopupExtender02" runat="server" TargetControlID="btnModal02" PopupControlID="pnlConfirmar" CancelControlID="btnPnlConfNo" BackgroundCssClass="modalBackground" />
 
-            <asp:Panel ID="pnlResultat" runat="server" CssClass="modalPopup" BackColor="White" BorderStyle="Solid" BorderWidth="1px" Style="display: none; padding: 10px">
+            <asp:Panel ID="pnlResultat" runat="server" CssClass="modalPopup" BackColor="White" BorderStyle="Solid" BorderWidth="1px" Style="padding: 10px;">
                 <asp:Image ID="imgPnl1" runat="server" ImageUrl="~/images/Warning.png" />
                 <asp:Label ID="lblResposta" runat="server"></asp:Label>
                 <br />
                 <asp:Button ID="btnSortir" runat="server" Text="Sortir" CausesValidation="false" OnClick="btnSortir_Click" />
             </asp:Panel>
-            <asp:Panel ID="pnlConfirmar" runat="server" CssClass="modalPopup" BackColor="White" BorderStyle="Solid" BorderWidth="1px" Style="display: none; padding: 10px">
+            <asp:Panel ID="pnlConfirmar" runat="server" CssClass="modalPopup" BackColor="White" BorderStyle="Solid" BorderWidth="1px" Style="padding: 10px;">
                 <asp:Image ID="Image1" runat="server" ImageUrl="~/Images/help.png" />
                 <asp:Label ID="lblConfirmacio" runat="server"></asp:Label>
                 <br />

@@ -122,7 +122,7 @@
     <asp:Button ID="btnPnl02" runat="server" Text="" Style="display: none" CausesValidation="false" />
     <ajaxToolkit:ModalPopupExtender ID="ModalPopupExtender02" runat="server" TargetControlID="btnPnl02" PopupControlID="pnl02" CancelControlID="btnPnl02Sortir" BackgroundCssClass="modalBackground" />
 
-    <asp:Panel ID="pnlConfirmacio" runat="server" CssClass="modalPopup" BackColor="White" BorderStyle="Solid" BorderWidth="1px" Style="display: none; padding: 10px">
+    <asp:Panel ID="pnlConfirmacio" runat="server" CssClass="modalPopup" BackColor="White" BorderStyle="Solid" BorderWidth="1px" Style="padding: 10px;">
         <asp:Image ID="Image1" runat="server" ImageUrl="~/Images/help.png" />
         <asp:Label ID="lblPnlText" runat="server"></asp:Label>
         <br />
@@ -130,7 +130,7 @@
         <asp:Button ID="Button3" runat="server" Text="No" CausesValidation="false" />
     </asp:Panel>
 
-    <asp:Panel ID="pnl00" runat="server" CssClass="modalPopup" BackColor="White" BorderStyle="Solid" BorderWidth="1px" Style="display: none; padding: 10px">
+    <asp:Panel ID="pnl00" runat="server" CssClass="modalPopup" BackColor="White" BorderStyle="Solid" BorderWidth="1px" Style="padding: 10px;">
         <asp:Image ID="Image5" runat="server" ImageUrl="~/images/check.png" />
         <b>Estudi reglat</b>
         <table>
@@ -143,7 +143,7 @@
         <asp:Button ID="btnPnl00Sortir" runat="server" Text="Sortir" CausesValidation="false" />
     </asp:Panel>
 
-    <asp:Panel ID="pnl01" runat="server" CssClass="modalPopup" BackColor="White" BorderStyle="Solid" BorderWidth="1px" Style="display: none; padding: 10px">
+    <asp:Panel ID="pnl01" runat="server" CssClass="modalPopup" BackColor="White" BorderStyle="Solid" BorderWidth="1px" Style="padding: 10px;">
         <asp:Image ID="Image4" runat="server" ImageUrl="~/images/check.png" />
         <b>Altres estudis</b>
         <table>
@@ -156,7 +156,7 @@
         <asp:Button ID="btnPnl01Sortir" runat="server" Text="Sortir" CausesValidation="false" />
     </asp:Panel>
 
-    <asp:Panel ID="pnl02" runat="server" CssClass="modalPopup" BackColor="White" BorderStyle="Solid" BorderWidth="1px" Style="display: none; padding: 10px">
+    <asp:Panel ID="pnl02" runat="server" CssClass="modalPopup" BackColor="White" BorderStyle="Solid" BorderWidth="1px" Style="padding: 10px;">
         <asp:Image ID="Image6" runat="server" ImageUrl="~/images/check.png" />
         <b>Experiència prèvia</b>
         <table>

@@ -238,7 +238,7 @@
                         </tr>
                         <tr>
                             <td><asp:Label ID="lblActiu" runat="server" Text="Actiu:" AssociatedControlID="chkPnl2Actiu"></asp:Label></td>
-                            <td><asp:CheckBox ID="chkPnl2Actiu" runat="server" /></td>
+                            <td><asp:CheckBox ID="chkPnl2Actiu" runat="server" Checked="true" /></td>
                         </tr>
                     </table>
                     <div id="divPnlContactsPassword" runat="server">

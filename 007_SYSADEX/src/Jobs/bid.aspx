@@ -69,7 +69,7 @@
             <p><asp:Label ID="lblError" runat="server" ForeColor="Red"></asp:Label></p>
             <asp:Button ID="btnPnl01" runat="server" style="display:none" />
             <ajaxToolkit:ModalPopupExtender ID="ModalPopupExtender01" runat="server" TargetControlID="btnPnl01" PopupControlID="pnlResultat" BackgroundCssClass="modalBackground" />
-            <asp:Panel ID="pnlResultat" runat="server" BackColor="White" BorderStyle="Solid" BorderWidth="1px" style="padding:10px">
+            <asp:Panel ID="pnlResultat" runat="server" BackColor="White" BorderStyle="Solid" BorderWidth="1px">
                 <p>
                     <asp:Image ID="imgPnl" runat="server" AlternateText="" />
                     <asp:Label ID="lblResultatQuadre" runat="server"></asp:Label>

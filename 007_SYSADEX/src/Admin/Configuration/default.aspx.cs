@@ -127,6 +127,9 @@ namespace SYSADEX.Admin.Configuration {
                 // here.
                 config.AppSettings.Settings["logModifyData"].Value = chkLogModifyData.Checked.ToString();
                 config.Save();
+                // Mono does not reload the application after saving its own web.config; restart it
+                // as IIS does, so the new values apply.
+                System.Web.HttpRuntime.UnloadAppDomain();
                 lblPnl1Resposta.Text = "El canvis s'han realitzat correctament";
                 Image1.ImageUrl = "~/images/check.png";
                 ModalPopupExtender01.Show();

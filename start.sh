@@ -18,7 +18,7 @@ stop() {
 }
 if [ "${1:-}" = "stop" ]; then stop; echo "stopped $HTTP_PORT"; exit 0; fi
 stop
-mkdir -p "$run/tmp" "$mail" "$site/App_Data" "$site/Temp"
+mkdir -p "$run/tmp" "$mail/tmp" "$mail/new" "$mail/cur" "$site/App_Data" "$site/Temp"
 
 [ -f "$site/bin/SYSADEX.dll" ] || dotnet build "$here/SYSADEX.slnx" -v q -nologo
 bash "$here/002_SYSADEXDataLayer/sql/load.sh"

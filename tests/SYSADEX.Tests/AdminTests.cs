@@ -118,10 +118,17 @@ namespace SYSADEX.Tests
         {
             string email = Guid.NewGuid().ToString("N") + "@admin.local";
             SaveAdmin(Guid.NewGuid(), email, "Secret99", false);
-            var b = new Browser().Get("/Admin/login.aspx").Click(Enter, User, email, Pass, "Secret99");
-            Assert.Equal("L'administrador no està actiu. Parli amb l'administrador del sistema.", b.Text("FailureText"));
-            b.Click(Enter, User, email, Pass, "Other99");
-            Assert.Equal("El nom d'usuari o la contrasenya són incorrectes.", b.Text("FailureText"));
+            try
+            {
+                var b = new Browser().Get("/Admin/login.aspx").Click(Enter, User, email, Pass, "Secret99");
+                Assert.Equal("L'administrador no està actiu. Parli amb l'administrador del sistema.", b.Text("FailureText"));
+                b.Click(Enter, User, email, Pass, "Other99");
+                Assert.Equal("El nom d'usuari o la contrasenya són incorrectes.", b.Text("FailureText"));
+            }
+            finally
+            {
+                Sql("DELETE FROM Administradors WHERE Email=@e", "e", email);
+            }
             // Admin pages send visitors without an administrator session to the admin login.
             foreach (var page in new[] { "/Admin/Admins/admins.aspx", "/Admin/Admins/admin.aspx", "/Admin/Data/default.aspx", "/Admin/Configuration/default.aspx", "/Admin/Stats/default.aspx" })
                 Assert.EndsWith("/Admin/login.aspx", new Browser().Get(page).Url.AbsolutePath);
@@ -133,7 +140,10 @@ namespace SYSADEX.Tests
             var b = ClickImage(LogIn(new Browser()), M + "imbAdmins");
             Assert.EndsWith("/Admin/Admins/admins.aspx", b.Url.AbsolutePath);
             // The signed-in administrator cannot delete themself.
-            Assert.Matches("deletes\\.png", Row(b, "gdvAdmins", Email).Item2);
+            var own = Row(b, "gdvAdmins", Email).Item2;
+            Assert.Contains("deletes.png", own);
+            ClickImage(b, Regex.Match(own, "name=\"([^\"]*ImageButton1)\"").Groups[1].Value);
+            Assert.NotEqual(-1, Row(b, "gdvAdmins", Email).Item1);
 
             string email = Guid.NewGuid().ToString("N") + "@admin.local";
             b.Click(M + "btnAfegirAdmin").Click(M + "btnActualitzar", M + "txtNom", "Anna", M + "txtCognom1", "Puig", M + "txtEmail", email,
@@ -189,7 +199,7 @@ namespace SYSADEX.Tests
             b.Click(M + "btnActualitzar", M + "ddlProv", code, M + "txtUpdateValue", town);
             b.Click(M + "btnCercarMunicipis", M + "ddlProv", code);
             Assert.NotEqual(-1, Row(b, "gdvTables", town).Item1);
-            Assert.Equal(1, Regex.Matches(b.Html, ">Empreses<").Count);
+            Assert.Single(Regex.Matches(b.Html, ">Empreses<").Cast<Match>());
 
             b.Click(M + "btnExecute", M + "ddlData", "3").PostBack(M + "gdvTables", "Esborrar$" + Row(b, "gdvTables", province).Item1);
             Assert.Equal("No s'ha pogut esborrar el registre perquè està en ús", b.Text("ctl00_MainContent_lblPnl02"));

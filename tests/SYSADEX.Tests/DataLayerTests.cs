@@ -20,12 +20,13 @@ namespace SYSADEX.Tests
         [Fact]
         public void Diag()
         {
-            var cs = System.Configuration.ConfigurationManager.ConnectionStrings["SYSADEXDataModelContainer"];
-            string a = cs == null ? "null" : cs.ProviderName;
-            string b;
-            try { new SYSADEXDataModelContainer(); b = "ok"; } catch (Exception e) { b = e.ToString(); }
-            var asm = typeof(System.Configuration.ConfigurationManager).Assembly;
-            throw new Exception(a + " | " + asm.FullName + " " + asm.Location + " | " + string.Join(",", AppDomain.CurrentDomain.GetAssemblies().Where(x => x.GetName().Name.Contains("Config")).Select(x => x.FullName + "@" + x.Location)) + " | " + b);
+            Func<string> st = () => AppDomain.CurrentDomain.SetupInformation.ConfigurationFile + ":" + string.Join(",", System.Configuration.ConfigurationManager.ConnectionStrings.Cast<System.Configuration.ConnectionStringSettings>().Select(c => c.Name));
+            string r = st();
+            var db = new SYSADEXDataModelContainer();
+            r += " | ctx " + st();
+            try { db.Provincies.First(); r += " | q1 " + st(); } catch (Exception e) { r += " q1 fail " + e.Message; }
+            try { new SYSADEXDataModelContainer().Provincies.First(); r += " | q2 " + st(); } catch (Exception e) { r += " q2 fail " + e.Message; }
+            throw new Exception(r);
         }
 
         [Fact]

@@ -26,7 +26,7 @@ namespace SYSADEX.Tests
             Assert.NotEqual("", link);
             Assert.Equal("La empresa ja està donada d'alta al sistema.", Register(nif, "f" + u + "@prova.cat", "s" + u + "@prova.cat").Text("ctl00_MainContent_lblResposta"));
 
-            b = new Browser().Get(link);
+            new Browser().Get(link);
             Assert.Equal(true, Scalar("SELECT Activat FROM Empreses WHERE Nif=@p0", nif));
             Assert.Equal("Empresa " + nif, Value(Login(contact, "secret1").Get("/Enterprises/enterprise.aspx"), M + "txtNom"));
         }

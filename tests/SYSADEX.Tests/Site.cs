@@ -43,15 +43,20 @@ namespace SYSADEX.Tests
             return dir.FullName;
         }
 
-        /// <summary>The newest activation mail sent to the address, waited for a few seconds.</summary>
+        /// <summary>The body of the newest mail sent to the address (base64 decoded), waited for a few seconds.</summary>
         public static string MailTo(string address)
         {
             var folder = Path.Combine(Root, ".run", "mail");
             for (int i = 0; i < 40; i++)
             {
-                var found = Directory.GetFiles(folder, "*", SearchOption.AllDirectories)
-                    .Select(f => File.ReadAllText(f)).Where(t => t.Contains(address)).LastOrDefault();
-                if (found != null) return found.Replace("=\r\n", "").Replace("=\n", "").Replace("=3D", "=");
+                var found = Directory.GetFiles(folder, "*", SearchOption.AllDirectories).OrderBy(File.GetLastWriteTimeUtc)
+                    .Select(File.ReadAllText).Where(t => t.Contains(address)).LastOrDefault();
+                if (found != null)
+                {
+                    int body = found.IndexOf("\n\n", StringComparison.Ordinal);
+                    if (!found.Contains("Content-Transfer-Encoding: base64")) return found;
+                    return System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(Regex.Replace(found.Substring(body), @"\s", "")));
+                }
                 Thread.Sleep(250);
             }
             return null;

@@ -262,7 +262,7 @@
                 <div id="divPnlContactsMessage" runat="server" visible="false">
                     <asp:Label ID="lblResposta" runat="server"></asp:Label>
                 </div>
-                <asp:Button ID="btnPnl2Acceptar" runat="server" Text="Acceptar" EnableViewState="false" ValidationGroup="Contactes" OnClick="btnPnl2Acceptar_Click" />
+                <asp:Button ID="btnPnl2Acceptar" runat="server" Text="Acceptar" ValidationGroup="Contactes" OnClick="btnPnl2Acceptar_Click" />
                 <asp:Button ID="btnPnl02Sortir" runat="server" Text="Sortir" CausesValidation="false" />
             </asp:Panel>
 

@@ -75,6 +75,7 @@ namespace SYSADEX.Tests
             Tab(b, 5);
             Assert.Equal("AB", b.PostBack(M + "gdvFiles", "Download$0").Html);
             Tab(b.Get("/Admin/Employee/employee.aspx?id=" + seeker), 5).PostBack(M + "gdvFiles", "Esborrar$0");
+            Assert.Equal(System.Net.HttpStatusCode.OK, b.Status); // the list is re-read with the session's id (a Guid)
             Assert.Equal(0L, Scalar("SELECT (SELECT count(*) FROM EstudisReglats WHERE IdTreballador=@p0)+(SELECT count(*) FROM TreballsAnteriors WHERE IdTreballador=@p0)+(SELECT count(*) FROM FitxersAdjunts WHERE IdTreballador=@p0)", seeker));
 
             Tab(b, 6);

@@ -1,6 +1,9 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using SYSADEXDataLayer;
 using SYSADEXLinkLayer;
 using SYSADEXLinkLayer.Admins;
@@ -17,16 +20,15 @@ namespace SYSADEX.Tests
     {
         static readonly Guid Degree1 = new Guid("6f1c2a4e-0d3b-4c1e-9a57-1b2c3d4e5f01");
 
-        [Fact]
-        public void Diag()
+        // On Mono, EF4 asks System.Web whether it runs under ASP.NET; that starts HttpRuntime, which swaps the
+        // process configuration for the web one, without this assembly's App.config and its connection
+        // strings. Start it here once and put the App.config configuration back.
+        static DataLayerTests()
         {
-            Func<string> st = () => AppDomain.CurrentDomain.SetupInformation.ConfigurationFile + ":" + string.Join(",", System.Configuration.ConfigurationManager.ConnectionStrings.Cast<System.Configuration.ConnectionStringSettings>().Select(c => c.Name));
-            string r = st();
-            var db = new SYSADEXDataModelContainer();
-            r += " | ctx " + st();
-            try { db.Provincies.First(); r += " | q1 " + st(); } catch (Exception e) { r += " q1 fail " + e.Message; }
-            try { new SYSADEXDataModelContainer().Provincies.First(); r += " | q2 " + st(); } catch (Exception e) { r += " q2 fail " + e.Message; }
-            throw new Exception(r);
+            const BindingFlags Internal = BindingFlags.NonPublic | BindingFlags.Static;
+            object own = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", Internal).GetValue(null, null);
+            RuntimeHelpers.RunClassConstructor(typeof(System.Web.HttpRuntime).TypeHandle);
+            typeof(ConfigurationManager).GetMethod("ChangeConfigurationSystem", Internal).Invoke(null, new[] { own });
         }
 
         [Fact]

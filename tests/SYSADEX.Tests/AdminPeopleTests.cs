@@ -92,7 +92,7 @@ namespace SYSADEX.Tests
             Exec("INSERT INTO Inscripcions VALUES (@p0,now(),1,NULL,@p1,@p2)", Guid.NewGuid(), bid, seeker);
             var b = AdminTests.LogIn(new Browser()).Get("/Admin/Enterprise/enterprises.aspx");
             Assert.Contains(">NO<", RowHtml(b, "dgvEmpreses", company + "@prova.cat"));
-            b.PostBack(M + "dgvEmpreses", "Editar$" + Row(b, "dgvEmpreses", company + "@prova.cat"));
+            ListPostBack(b, "dgvEmpreses", "Editar$" + Row(b, "dgvEmpreses", company + "@prova.cat"));
             Assert.Equal("/Admin/Enterprise/enterprise.aspx?Id=" + company, b.Url.PathAndQuery);
 
             b.Click(M + "btnActualitzar", M + "chkActiva", "on", M + "txtNumTreballadors", "25", M + "txtAnyCreacio", "1999", M + "txtNom", "Empresa nova");
@@ -191,9 +191,16 @@ namespace SYSADEX.Tests
         static Browser OpenSeeker(Guid seeker)
         {
             var b = AdminTests.LogIn(new Browser()).Get("/Admin/Employee/employees.aspx");
-            b.PostBack(M + "gdvTreballadors", "Editar$" + Row(b, "gdvTreballadors", seeker + "@prova.cat"));
+            ListPostBack(b, "gdvTreballadors", "Editar$" + Row(b, "gdvTreballadors", seeker + "@prova.cat"));
             Assert.Equal("/Admin/Employee/employee.aspx?id=" + seeker, b.Url.PathAndQuery);
             return b;
+        }
+
+        /// <summary>A grid command sent as multipart/form-data: the view state of the admin lists, which show every
+        /// seeker or company of the (persistent) database, soon outgrows what Browser.PostBack can url-encode.</summary>
+        static Browser ListPostBack(Browser b, string grid, string argument)
+        {
+            return b.Upload("none", "none", "none", new byte[0], "__EVENTTARGET", M + grid, "__EVENTARGUMENT", argument);
         }
 
         /// <summary>Clicks the page's Menu1 item of that value (Mono posts the item's index).</summary>

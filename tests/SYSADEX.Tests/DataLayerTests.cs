@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Configuration;
 using System.Data;
 using System.Linq;
@@ -109,7 +110,7 @@ namespace SYSADEX.Tests
             inscriptions.DiscardInscription(t[0], offer);
             Assert.True(inscriptions.retireInscription(t[1], offer));
             inscriptions.AcceptInscription(t[2], offer);
-            var states = inscriptions.getInscriptionsByBidID(offer).Cast<object>().ToDictionary(x => (Guid)P(x, "IdTreballador"), x => (int)P(x, "Estat"));
+            var states = ((IEnumerable)inscriptions.getInscriptionsByBidID(offer)).Cast<object>().ToDictionary(x => (Guid)P(x, "IdTreballador"), x => (int)P(x, "Estat"));
             Assert.Equal(new[] { 2, 3, 4, 1 }, t.Select(id => states[id]));
         }
 

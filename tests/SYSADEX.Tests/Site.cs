@@ -140,7 +140,7 @@ namespace SYSADEX.Tests
             var action = WebUtility.HtmlDecode(Regex.Match(Html, @"<form\b[^>]*action=""([^""]*)""", RegexOptions.IgnoreCase).Groups[1].Value);
             var request = new HttpRequestMessage(HttpMethod.Post, new Uri(Url, action));
             if (file == null)
-                request.Content = new FormUrlEncodedContent(form);
+                request.Content = new StringContent(string.Join("&", form.Select(p => WebUtility.UrlEncode(p.Key) + "=" + WebUtility.UrlEncode(p.Value))), System.Text.Encoding.UTF8, "application/x-www-form-urlencoded");
             else
             {
                 var multipart = new MultipartFormDataContent();

@@ -147,7 +147,7 @@ namespace SYSADEXLinkLayer.Enterprises
 
             // Comprovem si existeix un treballador amb aquest email
             int compEmail = (from treb in context.EmpresaContactes
-                            where (treb.Email.Trim().ToUpper() == empresa.Email.Trim().ToUpper())
+                            where (treb.Email.Trim().ToUpper() == contacte.Email.Trim().ToUpper())
                             select treb).Count();
 
             if (compNIF > 0) throw new Exception("La empresa ja està donada d'alta al sistema.");

@@ -39,7 +39,7 @@ namespace SYSADEX.Admin.Employee {
             string idEmployee = gdvTreballadors.Rows[rowID].Cells[0].Text;
             // Storing the id under "EmployeeID" also makes SiteMaster treat this session as a
             // worker session.
-            Session["EmployeeID"] = idEmployee;
+            Session["EmployeeID"] = Guid.Parse(idEmployee);
             Response.Redirect("~/Admin/Employee/employee.aspx?id=" + idEmployee);
         }//Fi Gdv RowCommand
 

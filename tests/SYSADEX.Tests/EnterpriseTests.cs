@@ -22,7 +22,7 @@ namespace SYSADEX.Tests
             Assert.Contains("registrat correctament", b.Text("ctl00_MainContent_lblResposta"));
             Assert.Equal(false, Scalar("SELECT Activat FROM Empreses WHERE Nif=@p0", nif));
 
-            string link = Regex.Match(MailBody(contact), @"/activate\.aspx\?Id=[0-9a-f-]{36}&Codi=2").Value;
+            string link = Regex.Match(SiteFixture.MailTo(contact) ?? "", @"/activate\.aspx\?Id=[0-9a-f-]{36}&Codi=2").Value;
             Assert.NotEqual("", link);
             Assert.Equal("La empresa ja està donada d'alta al sistema.", Register(nif, "f" + u + "@prova.cat", "s" + u + "@prova.cat").Text("ctl00_MainContent_lblResposta"));
 
@@ -215,19 +215,6 @@ namespace SYSADEX.Tests
         }
 
         /// <summary>The body of the mail sent to the address (base64 bodies decoded), waited for a few seconds; "" if none.</summary>
-        static string MailBody(string address)
-        {
-            for (int i = 0; i < 40; i++, System.Threading.Thread.Sleep(250))
-                foreach (var file in System.IO.Directory.GetFiles(System.IO.Path.Combine(SiteFixture.Root, ".run", "mail"), "*", System.IO.SearchOption.AllDirectories))
-                {
-                    var parts = Regex.Split(System.IO.File.ReadAllText(file), @"\r?\n\r?\n");
-                    if (!parts[0].Contains(address)) continue;
-                    string body = string.Join("\n", parts.Skip(1));
-                    return parts[0].Contains("base64") ? Encoding.UTF8.GetString(Convert.FromBase64String(Regex.Replace(body, @"\s", ""))) : body;
-                }
-            return "";
-        }
-
         static string Value(Browser b, string name)
         {
             var input = Regex.Match(b.Html, @"<input\b[^>]*\bname=""" + Regex.Escape(name) + @"""[^>]*>").Value;

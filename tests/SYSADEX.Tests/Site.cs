@@ -49,12 +49,13 @@ namespace SYSADEX.Tests
             var folder = Path.Combine(Root, ".run", "mail");
             for (int i = 0; i < 40; i++)
             {
-                var found = Directory.GetFiles(folder, "*", SearchOption.AllDirectories).OrderBy(File.GetLastWriteTimeUtc)
+                // A message is complete once the receiver has moved it from tmp/ to new/.
+                var found = Directory.GetFiles(Path.Combine(folder, "new")).OrderBy(File.GetLastWriteTimeUtc)
                     .Select(File.ReadAllText).Where(t => t.Contains(address)).LastOrDefault();
                 if (found != null)
                 {
                     int body = found.IndexOf("\n\n", StringComparison.Ordinal);
-                    if (!found.Contains("Content-Transfer-Encoding: base64")) return found;
+                    if (!found.Substring(0, body).Contains("base64")) return found;
                     return System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(Regex.Replace(found.Substring(body), @"\s", "")));
                 }
                 Thread.Sleep(250);

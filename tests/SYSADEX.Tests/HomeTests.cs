@@ -32,7 +32,11 @@ namespace SYSADEX.Tests
             }
             finally
             {
+                // Wait for the restart that brings the site back, so later tests keep their sessions.
                 File.WriteAllText(config, original);
+                var b = new Browser();
+                for (int i = 0; i < 40 && !b.Get("/default.aspx").Url.AbsolutePath.EndsWith("/default.aspx"); i++)
+                    System.Threading.Thread.Sleep(500);
             }
         }
     }

@@ -11,7 +11,7 @@ namespace SYSADEX.Tests
 {
     /// <summary>The administrator's job seekers (Admin/Employee) and companies (Admin/Enterprise).</summary>
     [Collection("Site")]
-    public class AdminPeopleTests
+    public class AdminPeopleTests : SiteData
     {
         const string M = "ctl00$MainContent$";
         const string Degree1 = "6f1c2a4e-0d3b-4c1e-9a57-1b2c3d4e5f01";
@@ -147,18 +147,6 @@ namespace SYSADEX.Tests
 
         // ---- test data (parameterized SQL) and page helpers ----
 
-        static object Scalar(string sql, params object[] args)
-        {
-            using (var c = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SYSADEXData"].ConnectionString))
-            using (var cmd = new NpgsqlCommand(sql, c))
-            {
-                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("p" + i, args[i]);
-                c.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        static void Exec(string sql, params object[] args) { Scalar(sql, args); }
 
         /// <summary>A company (e-mail {id}@prova.cat) with one contact user of the same e-mail.</summary>
         static Guid NewCompany(bool active)

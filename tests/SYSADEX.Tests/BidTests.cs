@@ -10,7 +10,7 @@ namespace SYSADEX.Tests
 {
     /// <summary>Offers (createBid), applicants (userInscriptions), the candidate's CV (employeeDetail) and the CV search (searchEmployees).</summary>
     [Collection("Site")]
-    public class BidTests
+    public class BidTests : SiteData
     {
         const string M = "ctl00$MainContent$";
         static readonly Guid Degree1 = new Guid("6f1c2a4e-0d3b-4c1e-9a57-1b2c3d4e5f01"), Degree3 = new Guid("6f1c2a4e-0d3b-4c1e-9a57-1b2c3d4e5f03");
@@ -132,18 +132,6 @@ namespace SYSADEX.Tests
 
         // ---- test data (parameterized SQL) and page helpers ----
 
-        static object Scalar(string sql, params object[] args)
-        {
-            using (var c = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SYSADEXData"].ConnectionString))
-            using (var cmd = new NpgsqlCommand(sql, c))
-            {
-                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("p" + i, args[i]);
-                c.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        static void Exec(string sql, params object[] args) { Scalar(sql, args); }
 
         /// <summary>An activated company and its contact user, whose e-mail is {id}@prova.cat and password "secret1".</summary>
         static Guid NewCompany()

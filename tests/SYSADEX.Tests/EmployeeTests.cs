@@ -11,7 +11,7 @@ namespace SYSADEX.Tests
 {
     /// <summary>The job seeker: registration (addEmployee), the private area (employee), applying (Jobs/bid).</summary>
     [Collection("Site")]
-    public class EmployeeTests
+    public class EmployeeTests : SiteData
     {
         const string M = "ctl00$MainContent$", C = "ctl00_MainContent_", Area = "/Employees/employee.aspx";
         static readonly Guid Degree1 = new Guid("6f1c2a4e-0d3b-4c1e-9a57-1b2c3d4e5f01"), Degree3 = new Guid("6f1c2a4e-0d3b-4c1e-9a57-1b2c3d4e5f03");
@@ -266,17 +266,5 @@ namespace SYSADEX.Tests
                 .Select(m => System.Net.WebUtility.HtmlDecode(Regex.Replace(m.Groups[1].Value, "<[^>]+>", "")).Trim()).ToArray();
         }
 
-        static object Scalar(string sql, params object[] args)
-        {
-            using (var c = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SYSADEXData"].ConnectionString))
-            using (var cmd = new NpgsqlCommand(sql, c))
-            {
-                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("p" + i, args[i]);
-                c.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        static void Exec(string sql, params object[] args) { Scalar(sql, args); }
     }
 }

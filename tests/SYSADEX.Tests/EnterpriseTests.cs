@@ -10,7 +10,7 @@ namespace SYSADEX.Tests
 {
     /// <summary>Company registration (addenterprise), the company area (enterprise) and the stand-alone contact page (contactes).</summary>
     [Collection("Site")]
-    public class EnterpriseTests
+    public class EnterpriseTests : SiteData
     {
         const string M = "ctl00$MainContent$";
 
@@ -175,18 +175,6 @@ namespace SYSADEX.Tests
                 M + "LoginUser$UserName", mail, M + "LoginUser$Password", password);
         }
 
-        static object Scalar(string sql, params object[] args)
-        {
-            using (var c = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SYSADEXData"].ConnectionString))
-            using (var cmd = new NpgsqlCommand(sql, c))
-            {
-                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("p" + i, args[i]);
-                c.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        static void Exec(string sql, params object[] args) { Scalar(sql, args); }
 
         /// <summary>An activated company in Barcelona whose contact user is {id}@prova.cat with password "secret1".</summary>
         static Guid NewCompany()

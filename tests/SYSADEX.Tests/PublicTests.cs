@@ -12,7 +12,7 @@ namespace SYSADEX.Tests
 {
     /// <summary>Public pages (offer search, offer, company page, activation, error page, images), login/logout, the file handler and the template account pages.</summary>
     [Collection("Site")]
-    public class PublicTests
+    public class PublicTests : SiteData
     {
         const string M = "ctl00$MainContent$", Login = M + "LoginUser$";
 
@@ -212,18 +212,6 @@ namespace SYSADEX.Tests
 
         // ---- test data (parameterized SQL) and page helpers ----
 
-        static object Scalar(string sql, params object[] args)
-        {
-            using (var c = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SYSADEXData"].ConnectionString))
-            using (var cmd = new NpgsqlCommand(sql, c))
-            {
-                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("p" + i, args[i]);
-                c.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        static void Exec(string sql, params object[] args) { Scalar(sql, args); }
 
         static string Hash { get { return SYSADEXLinkLayer.Security.HashCipher.cipherText("secret1"); } }
 

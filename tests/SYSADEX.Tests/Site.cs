@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -7,6 +8,7 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using System.Threading;
+using Npgsql;
 using Xunit;
 
 namespace SYSADEX.Tests
@@ -62,6 +64,23 @@ namespace SYSADEX.Tests
             }
             return null;
         }
+    }
+
+    /// <summary>Test data written and read with parameterized SQL (@p0, @p1, ...).</summary>
+    public abstract class SiteData
+    {
+        protected static object Scalar(string sql, params object[] args)
+        {
+            using (var c = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["SYSADEXData"].ConnectionString))
+            using (var cmd = new NpgsqlCommand(sql, c))
+            {
+                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("p" + i, args[i]);
+                c.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        protected static void Exec(string sql, params object[] args) { Scalar(sql, args); }
     }
 
     [CollectionDefinition("Site")]

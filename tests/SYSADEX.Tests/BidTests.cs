@@ -167,18 +167,7 @@ namespace SYSADEX.Tests
             return b;
         }
 
-        static string Value(Browser b, string name)
-        {
-            var m = Regex.Match(Regex.Match(b.Html, @"<input\b[^>]*\bname=""" + Regex.Escape(name) + @"""[^>]*>").Value, @"\bvalue=""([^""]*)""");
-            return m.Success ? System.Net.WebUtility.HtmlDecode(m.Groups[1].Value) : null;
-        }
 
-        /// <summary>The data rows (header excluded) of a grid, as HTML.</summary>
-        static string[] Rows(Browser b, string grid)
-        {
-            var table = Regex.Match(b.Html, @"<table[^>]*id=""ctl00_MainContent_" + grid + @""".*?</table>", RegexOptions.Singleline).Value;
-            return Regex.Matches(table, @"<tr.*?</tr>", RegexOptions.Singleline).Cast<Match>().Skip(1).Select(m => m.Value).ToArray();
-        }
 
         static int Row(Browser b, string grid, string text) { return Array.FindIndex(Rows(b, grid), r => r.Contains(">" + text + "<")); }
 

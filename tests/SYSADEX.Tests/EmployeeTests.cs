@@ -251,11 +251,6 @@ namespace SYSADEX.Tests
             return Regex.Match(b.Html, @"<select[^>]*id=""" + C + id + @""".*?</select>", RegexOptions.Singleline).Value;
         }
 
-        static string Value(Browser b, string name)
-        {
-            var m = Regex.Match(Regex.Match(b.Html, @"<input\b[^>]*\bname=""" + Regex.Escape(name) + @"""[^>]*>").Value, @"\bvalue=""([^""]*)""");
-            return m.Success ? System.Net.WebUtility.HtmlDecode(m.Groups[1].Value) : null;
-        }
 
         /// <summary>The visible cell texts of a grid's data row.</summary>
         static string[] Cells(Browser b, string grid, int row)

@@ -81,6 +81,20 @@ namespace SYSADEX.Tests
         }
 
         protected static void Exec(string sql, params object[] args) { Scalar(sql, args); }
+
+        /// <summary>The value of the named input of the page, or null.</summary>
+        protected static string Value(Browser b, string name)
+        {
+            var m = Regex.Match(Regex.Match(b.Html, @"<input\b[^>]*\bname=""" + Regex.Escape(name) + @"""[^>]*>").Value, @"\bvalue=""([^""]*)""");
+            return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
+        }
+
+        /// <summary>The data rows (header excluded) of a grid, as HTML.</summary>
+        protected static string[] Rows(Browser b, string grid)
+        {
+            var table = Regex.Match(b.Html, @"<table[^>]*id=""ctl00_MainContent_" + grid + @""".*?</table>", RegexOptions.Singleline).Value;
+            return Regex.Matches(table, @"<tr.*?</tr>", RegexOptions.Singleline).Cast<Match>().Skip(1).Select(m => m.Value).ToArray();
+        }
     }
 
     [CollectionDefinition("Site")]

@@ -13,7 +13,12 @@ mail="$here/.run/mail"
 
 stop() {
     [ -f "$run/nginx.pid" ] && nginx -c "$run/nginx.conf" -p "$run" -s stop 2>/dev/null || true
-    [ -f "$run/fcgi.pid" ] && kill "$(cat "$run/fcgi.pid")" 2>/dev/null || true
+    if [ -f "$run/fcgi.pid" ]; then
+        pid=$(cat "$run/fcgi.pid")
+        kill "$pid" 2>/dev/null || true
+        # the port is free only once the old server has gone
+        for i in $(seq 1 50); do kill -0 "$pid" 2>/dev/null || break; sleep 0.2; done
+    fi
     rm -f "$run/fcgi.pid" "$run/nginx.pid"
 }
 if [ "${1:-}" = "stop" ]; then stop; echo "stopped $HTTP_PORT"; exit 0; fi
@@ -51,6 +56,7 @@ error_log $run/error.log;
 events { worker_connections 64; }
 http {
     access_log off;
+    charset utf-8;
     client_body_temp_path $run/tmp/body;
     fastcgi_temp_path $run/tmp/fastcgi;
     proxy_temp_path $run/tmp/proxy;

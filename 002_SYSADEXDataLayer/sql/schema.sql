@@ -9,6 +9,10 @@ CREATE FUNCTION tsql_text_concat(a text, b text) RETURNS text
     LANGUAGE sql IMMUTABLE AS 'SELECT a || b';
 CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = tsql_text_concat);
 
+-- SQL Server's default collation ignores case in the keyword searches (LIKE) of that raw SQL; the
+-- searched columns (offer names; names and descriptions of studies and previous jobs) are citext.
+CREATE EXTENSION IF NOT EXISTS citext;
+
 CREATE FUNCTION tsql_bool_eq_int(a boolean, b integer) RETURNS boolean
     LANGUAGE sql IMMUTABLE AS 'SELECT a = (b <> 0)';
 CREATE OPERATOR = (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = tsql_bool_eq_int);
@@ -48,10 +52,10 @@ CREATE TABLE Municipis (
 
 CREATE TABLE TreballsAnteriors (
     IdTreball uuid PRIMARY KEY,
-    Nom text NOT NULL,
+    Nom citext NOT NULL,
     DataInici timestamp NOT NULL,
     DataFinal timestamp NOT NULL,
-    Descripcio text NOT NULL,
+    Descripcio citext NOT NULL,
     PerACarrec integer NOT NULL,
     IdTreballador uuid NOT NULL
 );
@@ -115,7 +119,7 @@ CREATE TABLE Administradors (
 
 CREATE TABLE Ofertes (
     IdOferta uuid PRIMARY KEY,
-    Nom text NOT NULL,
+    Nom citext NOT NULL,
     Descripcio text NOT NULL,
     RequisitsMinims text NOT NULL,
     RequisitsDesitjats text NOT NULL,
@@ -161,10 +165,10 @@ CREATE TABLE RegistreEmpreses (
 
 CREATE TABLE EstudisNOReglats (
     IdEstudi uuid PRIMARY KEY,
-    Nom text NOT NULL,
+    Nom citext NOT NULL,
     DataInici timestamp NOT NULL,
     DataFinal timestamp,
-    Descripcio text NOT NULL,
+    Descripcio citext NOT NULL,
     Hores integer,
     IdTreballador uuid NOT NULL,
     Finalitzat boolean NOT NULL
@@ -172,7 +176,7 @@ CREATE TABLE EstudisNOReglats (
 
 CREATE TABLE EstudisReglats (
     IdEstudi uuid PRIMARY KEY,
-    Nom text NOT NULL,
+    Nom citext NOT NULL,
     DataInici timestamp NOT NULL,
     DataFinal timestamp,
     Finalitzat boolean,

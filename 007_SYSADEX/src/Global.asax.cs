@@ -20,6 +20,14 @@ namespace SYSADEX
 
         }
 
+        void Application_EndRequest(object sender, EventArgs e)
+        {
+            // Admin/Configuration restarts the application after saving web.config; unloading it
+            // before the request has released its session state breaks that request.
+            if (Context.Items["UnloadAppDomain"] != null)
+                System.Web.HttpRuntime.UnloadAppDomain();
+        }
+
         void Application_Error(object sender, EventArgs e)
         {
             // Code that runs when an unhandled error occurs

@@ -20,7 +20,7 @@ namespace SYSADEX.Tests
         {
             Guid company = NewCompany();
             var b = LoginCompany(company).Get("/");
-            b.PostBack("ctl00$NavigationMenu", Regex.Match(b.Html, @"NavigationMenu&#39;,&#39;(\w+)&#39;\)"">Crear Oferta<").Groups[1].Value);
+            b.PostBack("ctl00$NavigationMenu", Regex.Match(b.Html, @"NavigationMenu&#39;,&#39;(\w+)&#39;\)""[^>]*>Crear Oferta<").Groups[1].Value);
             Assert.EndsWith("/Enterprises/createBid.aspx", b.Url.AbsolutePath);
             string name = "Oferta " + Guid.NewGuid().ToString("N");
             b.PostBack(M + "cmbProvincia", "", M + "cmbProvincia", "2");

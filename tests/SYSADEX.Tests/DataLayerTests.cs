@@ -120,7 +120,7 @@ namespace SYSADEX.Tests
             var cats = Categories.getCategories().Select(c => c.Codi).Take(2).ToArray();
             Guid company = NewCompany().IdEmpresa;
             string kw = Guid.NewGuid().ToString("N");
-            Guid girona = NewOffer(company, "Oferta " + kw + " Girona", 2, cats[0]);
+            Guid girona = NewOffer(company, "Oferta " + kw.ToUpper() + " Girona", 2, cats[0]); // a capitalised name: the keyword search ignores case
             Guid lleida = NewOffer(company, "Oferta" + kw + "Lleida", 3, cats[1], state: 2);
             Guid cancelled = NewOffer(company, "Oferta " + kw, 2, cats[0], state: 3);
             Guid old = NewOffer(company, "Oferta " + kw, 2, cats[0], date: DateTime.Now.AddMonths(-2).AddDays(-1));
@@ -139,14 +139,14 @@ namespace SYSADEX.Tests
         public void GetEmployeesFiltersByKeywordDegreeProvinceAndPublicDirectory()
         {
             string kw = Guid.NewGuid().ToString("N");
-            var degree = NewEmployee(1); // keyword in the name of a degree
+            var degree = NewEmployee(1); // keyword in the name of a degree, in capitals
             var d = degrees.getInstance();
-            d.IdEstudi = Guid.NewGuid(); d.Nom = "Grau " + kw + " bis"; d.DataInici = new DateTime(2010, 9, 1); d.Finalitzat = true;
+            d.IdEstudi = Guid.NewGuid(); d.Nom = "Grau " + kw.ToUpper() + " bis"; d.DataInici = new DateTime(2010, 9, 1); d.Finalitzat = true;
             d.IdTreballador = degree.IdTreballador; d.IdTitulacio = Degree1;
             degrees.addDegree(d);
-            var study = NewEmployee(2); // keyword in the description of a course
+            var study = NewEmployee(2); // keyword in the description of a course, in capitals
             var s = studies.getInstance();
-            s.IdEstudi = Guid.NewGuid(); s.Nom = "Curs"; s.Descripcio = "Curs de " + kw; s.DataInici = new DateTime(2012, 1, 1);
+            s.IdEstudi = Guid.NewGuid(); s.Nom = "Curs"; s.Descripcio = "Curs de " + kw.ToUpper(); s.DataInici = new DateTime(2012, 1, 1);
             s.IdTreballador = study.IdTreballador; s.Finalitzat = true;
             studies.addStudy(s);
             var job = NewEmployee(3); // keyword in the name of a previous job, and a hidden CV with it too

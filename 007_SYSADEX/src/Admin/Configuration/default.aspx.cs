@@ -128,8 +128,9 @@ namespace SYSADEX.Admin.Configuration {
                 config.AppSettings.Settings["logModifyData"].Value = chkLogModifyData.Checked.ToString();
                 config.Save();
                 // Mono does not reload the application after saving its own web.config; restart it
-                // as IIS does, so the new values apply.
-                System.Web.HttpRuntime.UnloadAppDomain();
+                // as IIS does, once this request has released its session (Global.Application_EndRequest),
+                // so the new values apply.
+                Context.Items["UnloadAppDomain"] = true;
                 lblPnl1Resposta.Text = "El canvis s'han realitzat correctament";
                 Image1.ImageUrl = "~/images/check.png";
                 ModalPopupExtender01.Show();

@@ -227,7 +227,7 @@ namespace SYSADEX.Admin.Enterprise
             txtPnl2Email.Text = "";
             lblResposta.Text = "";
             btnPnl2Acceptar.Enabled = true;
-            btnAfegirContacte.Visible = true;
+            btnPnl2Acceptar.Visible = true;
             btnPnl2Acceptar.Text = "Inserir el contacte";
             chkPnl2Actiu.Checked = true;
             imgPnlContacts.ImageUrl = "~/images/businessman.png";

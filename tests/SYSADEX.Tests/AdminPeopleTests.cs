@@ -103,6 +103,8 @@ namespace SYSADEX.Tests
                 M + "txtPnl2Email", contact, M + "txtPnl2Password1", "secret1", M + "txtPnl2Password2", "secret1");
             Assert.Equal("El registre s'ha inserit correctament", b.Text("ctl00_MainContent_lblResposta"));
             Assert.Equal(cipherText("secret1"), Scalar("SELECT Password FROM EmpresaContactes WHERE Email=@p0 AND IdEmpresa=@p1 AND Activat", contact, company));
+            // A second "add contact" shows the popup's insert button again.
+            Assert.Contains("value=\"Inserir el contacte\"", b.Click(M + "btnAfegirContacte").Html);
 
             Tab(b, 4);
             Assert.Contains("Oferta " + old, b.Html);

@@ -122,6 +122,8 @@ namespace SYSADEX.Tests
             Assert.Equal("12/19", Value(b, M + "txtPnl4DataFinal"));
             b.Click(M + "btnPnl4Acceptar", M + "txtPnl4Nom", "Acme SL", M + "txtPnl4DataFinal", "06/20");
             Assert.Equal(new[] { "Acme SL", "02/15", "06/20", "3", "Cap de colla" }, Cells(b, "gdvPrevWorks", 0).Skip(2));
+            // The description, posted back unchanged from its multi-line box, is stored unchanged.
+            Assert.Equal("Cap de colla", Scalar("SELECT Descripcio FROM TreballsAnteriors WHERE IdTreballador=@p0", id));
 
             b.PostBack(M + "gdvPrevWorks", "Esborrar$0");
             Assert.Contains("No hi ha cap treball anterior.", b.Html);

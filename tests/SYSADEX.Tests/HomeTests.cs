@@ -14,6 +14,9 @@ namespace SYSADEX.Tests
             Assert.Contains("Registrar Empresa", b.Html);
             Assert.Contains("Registrar Treballador", b.Html);
             Assert.Equal("Borsa de Treball", new Browser().Get("/default.aspx").Text("ctl00_lblTitle"));
+            // Pages and static files say they are UTF-8, so a browser reads the accents right.
+            foreach (var page in new[] { "/default.aspx", "/Error/generic.htm" })
+                Assert.Equal("utf-8", new Browser().Raw(page).Content.Headers.ContentType.CharSet);
         }
 
         [Fact]

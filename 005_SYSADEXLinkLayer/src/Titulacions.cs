@@ -36,9 +36,8 @@ namespace SYSADEXLinkLayer
         public static bool addDegree(SYSADEXDataLayer.Titulacio titulacio)
         {
             SYSADEXDataLayer.SYSADEXDataModelContainer model = new SYSADEXDataLayer.SYSADEXDataModelContainer();
-            // The comparison is against the passed entity instance as a whole, not against its
-            // name or id.
-            var tit = model.Titulacions.Where(t => t == titulacio).FirstOrDefault();
+            // The passed degree is looked up by its id.
+            var tit = model.Titulacions.Where(t => t.IdTitulacio == titulacio.IdTitulacio).FirstOrDefault();
             if (tit == null)
             {
                 // Added as given, so the caller must have set IdTitulacio; only the name overload

@@ -34,6 +34,8 @@ namespace SYSADEX
                 {
                     if (Guid.TryParse(Request.QueryString["ID"], out guid))
                         Employee.activateEmployee(guid);
+                    else
+                        throw new Exception("No es troba el compte a activar");
 
                     lblResultat.Text = "L'usuari s'ha activat satisfactòriament. Ara ja pot accedir a la zona privada del treballador." +
                                        "<br/>Es convenient que ompli totes les dades corresponents a la formació, experiencia i incloure el <i>Curriculum vitae</i> d'aquesta manera centenars d'empreses podran veure'l i serà molt més fàcil que les empreses es posin en contacte.";
@@ -45,6 +47,8 @@ namespace SYSADEX
 
                     if (Guid.TryParse(Request.QueryString["ID"], out guid))
                         SYSADEXLinkLayer.Enterprises.Enterprise.activateEnterprise(guid);
+                    else
+                        throw new Exception("No es troba el compte a activar");
 
                     lblResultat.Text = "L'usuari s'ha activat satisfactòriament. Ara ja pot accedir a la zona privada de l'empresa." +
                                        "<br/>Es convenient que ompli totes les dades corresponents a les dades addicionals de l'empresa d'aquesta manera els treballadors veuran les dimensions de l'empresa i trobaran més candidats.";

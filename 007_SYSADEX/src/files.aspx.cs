@@ -21,8 +21,13 @@ namespace SYSADEX
             else{
                 open_type = 1;
             }
-            Guid fileId = Guid.Parse(Request.QueryString["Idfile"].ToString());
-            FitxerAdjunt file = SYSADEXLinkLayer.Employees.files.getFileById(fileId);
+            Guid fileId;
+            FitxerAdjunt file = Guid.TryParse(Request.QueryString["Idfile"].ToString(), out fileId) ? SYSADEXLinkLayer.Employees.files.getFileById(fileId) : null;
+            if (file == null || file.IdTreballador.ToString() != Session["EmployeeID"].ToString())
+            {
+                Response.StatusCode = 404;
+                Response.End();
+            }
              //retrieve our file from database.
            Response.Clear();
  

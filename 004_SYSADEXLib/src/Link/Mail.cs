@@ -20,8 +20,10 @@ namespace SYSADEXLib.Link
             // SmtpClient applies EnableSsl as STARTTLS on the plain port rather than implicit TLS.
             smtpClient.EnableSsl = true;
             smtpClient.UseDefaultCredentials = false;
-            smtpClient.Credentials = new System.Net.NetworkCredential("mailer@mail.example", "SMTP_PASSWORD_PLACEHOLDER");
-            smtpClient.Send(mail);
+            smtpClient.Credentials = new System.Net.NetworkCredential("mailer@mail.example", System.Configuration.ConfigurationManager.AppSettings["SMTPPassword"]);
+            using (mail)
+            using (smtpClient)
+                smtpClient.Send(mail);
         }
 
         public void SendMail(string to, string body, string subject)
@@ -39,9 +41,11 @@ namespace SYSADEXLib.Link
             sc.Port = 25;
             sc.EnableSsl = true;
             sc.UseDefaultCredentials = false;
-            sc.Credentials = new NetworkCredential("mailer@mail.example", "SMTP_PASSWORD_PLACEHOLDER");
+            sc.Credentials = new NetworkCredential("mailer@mail.example", System.Configuration.ConfigurationManager.AppSettings["SMTPPassword"]);
             // Blocks until the server accepts the message and throws SmtpException on failure.
-            sc.Send(msgMail);
+            using (msgMail)
+            using (sc)
+                sc.Send(msgMail);
         }
     }
 }

@@ -78,7 +78,8 @@ namespace SYSADEXLinkLayer.Admins
            }
            catch(System.Exception ex)
            {
-               if(fired)                
+               // Only "no such administrator" (First on an empty result) means wrong credentials.
+               if(fired || !(ex is InvalidOperationException))
                 throw new System.Exception(ex.Message);
                else
                throw new System.Exception("El nom d'usuari o la contrasenya són incorrectes.");

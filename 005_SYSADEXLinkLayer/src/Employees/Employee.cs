@@ -317,15 +317,15 @@ namespace SYSADEXLinkLayer.Employees
                 
                 sysadex.SaveChanges();
 
-                // The same log entry is written whether the update succeeds or fails.
-                SYSADEXLinkLayer.Logs.employee.addEmployeeLog(treballador.IdTreballador, 3, 2);
+                // Resultat 1 records the update, 2 the failure.
+                SYSADEXLinkLayer.Logs.employee.addEmployeeLog(treballador.IdTreballador, 3, 1);
 
                 return true;
             }
             catch 
             {
                 SYSADEXLinkLayer.Logs.employee.addEmployeeLog(treballador.IdTreballador, 3, 2);
-                return false; 
+                throw;
             }
         }
     }

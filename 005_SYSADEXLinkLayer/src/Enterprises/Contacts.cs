@@ -90,6 +90,7 @@ namespace SYSADEXLinkLayer.Enterprises
         {
             SYSADEXDataModelContainer context = new SYSADEXDataModelContainer();
             EmpresaContacte contacteToUpdate = context.EmpresaContactes.Where(cont => cont.IdEmpleat == contactId).FirstOrDefault();
+            if (contacteToUpdate == null) return false;
             context.EmpresaContactes.DeleteObject(contacteToUpdate);
             context.SaveChanges();
             return true;

@@ -173,6 +173,7 @@ namespace SYSADEXLinkLayer.Enterprises
             enterprise.Nom = empresa.Nom;
             enterprise.Nif = empresa.Nif;
             enterprise.Adreca = empresa.Adreca;
+            enterprise.CP = empresa.CP;
             enterprise.CodiMunicipi = empresa.CodiMunicipi;
             enterprise.CodiProvincia = empresa.CodiProvincia;
             enterprise.Email = empresa.Email;

@@ -49,7 +49,10 @@ namespace SYSADEXLinkLayer.Link
             object userState=message;
             smtp.SendCompleted += new
                 SendCompletedEventHandler(smtp_SendCompleted);
-            smtp.SendAsync(message, userState);
+            // Sent and released here, so a refused or failed send reaches the caller, which reports it.
+            using (message)
+            using (smtp)
+                smtp.Send(message);
             
             
         }

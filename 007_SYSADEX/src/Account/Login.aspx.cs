@@ -17,7 +17,6 @@ namespace SYSADEX.Account
         }
         protected void LoginButton_Click(object sender, EventArgs e)
         {
-            SYSADEXDataModelContainer dbContext = new SYSADEXDataModelContainer();
             // The typed password is transformed before lookup, so stored credentials are compared
             // in this form, never as plain text.
             string CipherPassword = SYSADEXLinkLayer.Security.HashCipher.cipherText(LoginUser.Password);

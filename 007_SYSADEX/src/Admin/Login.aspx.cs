@@ -23,7 +23,7 @@ namespace SYSADEX.Admin
 
             if (countAdmins == 0)
             {
-                if (LoginUser.UserName == "admin" && LoginUser.Password == "1234")
+                if (LoginUser.UserName == ConfigurationManager.AppSettings["FirstAdminUser"] && LoginUser.Password == ConfigurationManager.AppSettings["FirstAdminPassword"])
                 {
                     var employeeId = Guid.NewGuid();
 

@@ -35,6 +35,8 @@ namespace SYSADEX.Employees
 
         protected void btnDesar_Click(object sender, EventArgs e)
         {
+            if (!Page.IsValid) return;
+
             //afegim al contingut de l'apartat l'usuari
             Treballador emp = Employee.getInstance();
             emp.IdTreballador = Guid.NewGuid();
@@ -117,6 +119,7 @@ namespace SYSADEX.Employees
         {
             StreamReader sr = new StreamReader(Server.MapPath("~/Files/Data/useConditions.txt"), Encoding.Default);
             string html = sr.ReadToEnd();
+            sr.Close();
 
             html = html.Replace("{%NomLlocWeb%}", ConfigurationManager.AppSettings["NomLlocWeb"]);
             html = html.Replace("{%AdminEmail%}", ConfigurationManager.AppSettings["AdminEmail"]);

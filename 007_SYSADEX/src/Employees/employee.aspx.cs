@@ -41,9 +41,9 @@ namespace SYSADEX.Employees
                 txtCognom1.Text = emp.Cognom1;
                 txtCognom2.Text = emp.Cognom2;
                 txtNIF.Text = emp.Nif;
-                // The birth date is shown from its UTC value. btnActualitzar_Click parses the text
-                // back with DateTime.Parse using the current culture.
-                txtDataNaixement.Text = emp.DataNaixement.UtcDateTime.ToShortDateString();
+                // The birth date is shown as the server's local date. btnActualitzar_Click parses the
+                // text back with DateTime.Parse using the current culture.
+                txtDataNaixement.Text = emp.DataNaixement.LocalDateTime.ToShortDateString();
                 txtEmail.Text = emp.Email;
                 txtTelefon.Text = emp.Telefon;
                 txtMobil.Text = emp.Mobil;
@@ -179,13 +179,13 @@ namespace SYSADEX.Employees
 
                 lblPnl06.Text = "El registre s'ha actualitzat correctament";
                 imgPnl6.ImageUrl = "~/images/check.png";
-                // The success icon is set only on this path. The error branch keeps whatever image
-                // the popup already had.
+                // The success icon is set on this path; the error branch sets the warning icon.
                 ModalPopupExtender06.Show();
             }
             catch
             {
                 lblPnl06.Text = "S'ha produit un error intentant actualitzar les dades";
+                imgPnl6.ImageUrl = "~/images/Warning.png";
                 ModalPopupExtender06.Show();
             }
         }
@@ -495,10 +495,11 @@ namespace SYSADEX.Employees
                 var obj = studies.getStudyById(idStudy);
                 txtPnl3Nom.Text = obj.Nom;
                 txtPnl3DataInici.Text = obj.DataInici.ToString("MM") + "/" + obj.DataInici.ToString("yy");
-                // When there is no end date, the box keeps whatever text it had before, and it is
-                // not cleared here.
+                chkPnl3Finalitzat.Checked = obj.Finalitzat;
                 if (obj.DataFinal.HasValue)
                     txtPnl3DataFinal.Text = obj.DataFinal.Value.ToString("MM") + "/" + obj.DataFinal.Value.ToString("yy");
+                else
+                    txtPnl3DataFinal.Text = "";
                 txtpnl3Hores.Text = obj.Hores.ToString();
                 txtPnl3Descripcio.Text = obj.Descripcio;
 
@@ -517,9 +518,9 @@ namespace SYSADEX.Employees
         }
 
         /// <summary>
-        /// Parses an "MM/yy" string into the first day of that month. The input must be at least 5
-        /// characters, because Substring(3, 2) throws on anything shorter, and that includes an
-        /// empty box. The month is taken modulo 12 with 0 mapped to 12, so "13/05" gives January
+        /// Parses an "MM/yy" string into the first day of that month. A shorter input, an empty box
+        /// included, is padded, so its missing parts fall back as below. The month is taken modulo
+        /// 12 with 0 mapped to 12, so "13/05" gives January
         /// and "00/05" gives December. A non-numeric month falls back to 1.
         /// </summary>
         protected DateTime converToDate(string cadena)
@@ -527,6 +528,7 @@ namespace SYSADEX.Employees
             int i;
             int month;
 
+            cadena = cadena.PadRight(5);
             if (int.TryParse(cadena.Substring(0,2), out i))
             {
                 month = i % 12;

@@ -13,7 +13,7 @@ namespace SYSADEX.Employees
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            Response.Redirect("~/");
+            if (Session["EmployeeID"] == null) Response.Redirect("~/");
 
             Guid employeeId = Guid.Parse(Session["EmployeeId"].ToString());
 
@@ -69,7 +69,7 @@ namespace SYSADEX.Employees
                 Response.Buffer = true;
                 Response.ContentType = file.ContentType;
                 Response.AddHeader("Content-Length", file.FileSize.ToString());
-                Response.AddHeader("content-disposition", string.Format("attachment;filename={0}", file.FileName));
+                Response.AddHeader("content-disposition", string.Format("attachment;filename={0}", Uri.EscapeDataString(file.FileName)));
                 Response.BinaryWrite(file.FileData);
                 Response.Flush();
                 Response.Close();
@@ -79,6 +79,8 @@ namespace SYSADEX.Employees
             {
                 index = Int32.Parse(e.CommandArgument.ToString());
                 SYSADEXLinkLayer.Employees.files.deleteFile(Guid.Parse(gdvFiles.Rows[index].Cells[0].Text));                
+                gdvFiles.DataSource = SYSADEXLinkLayer.Employees.files.getFiles(Guid.Parse(Session["EmployeeId"].ToString()));
+                gdvFiles.DataBind();
             }
         }
 

@@ -16,7 +16,10 @@ namespace SYSADEX.Enterprises
             // Redigeixo si en el querystring hi ha un Id d'empleat:
             // Asf també comprobo que tingui dereconixement a la pàgina
             if (Session["EnterpriseID"] == null)
+            {
                 System.Web.Security.FormsAuthentication.RedirectToLoginPage(this.ClientQueryString);
+                Response.End();
+            }
 
             if (!this.Page.IsPostBack)
             {
@@ -28,6 +31,9 @@ namespace SYSADEX.Enterprises
                         ViewState["Editar"] = true;
                         ViewState["IdContact"] = contactId;
                         EmpresaContacte contacte = SYSADEXLinkLayer.Enterprises.Contacts.getContactById(contactId);
+                        // Només els contactes de la pròpia empresa
+                        if (contacte == null || contacte.IdEmpresa.ToString() != Session["EnterpriseID"].ToString())
+                            Response.Redirect("~/Enterprises/enterprise.aspx");
                         txtNom.Text = contacte.Nom;
                         txtCognom1.Text = contacte.Cognom1;
                         txtCognom2.Text = contacte.Cognom2;

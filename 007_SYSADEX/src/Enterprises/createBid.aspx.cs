@@ -129,21 +129,21 @@ namespace SYSADEX.Enterprises
                 else
                     oferta = SYSADEXLinkLayer.Bids.Bids.getBidByIdBid(_idbid);
                     
-                oferta.Nom = txtNom.Text;
-                oferta.Descripcio = txtDescripcio.Text;
-                oferta.RequisitsMinims = txtReqMinims.Text;
-                oferta.RequisitsDesitjats = txtReqDesitjats.Text;
-                oferta.SalariMinim = txtSalariMinim.Text;
-                oferta.SalariMaxim = txtSalariMaxim.Text;
-                oferta.CodiCategoria = int.Parse(cmbCategories.SelectedValue);
-                oferta.IdEmpresa = _idEnterprise ?? oferta.IdEmpresa;
-                oferta.CodiProvincia = int.Parse(cmbProvincia.SelectedValue);
-                oferta.CodiMunicipi = int.Parse(cmbMunicipi.SelectedValue);
-                oferta.Vacants = int.Parse(txtVacants.Text);
-                oferta.CodiEstat = 1;
-
                 try
                 {
+                    oferta.Nom = txtNom.Text;
+                    oferta.Descripcio = txtDescripcio.Text;
+                    oferta.RequisitsMinims = txtReqMinims.Text;
+                    oferta.RequisitsDesitjats = txtReqDesitjats.Text;
+                    oferta.SalariMinim = txtSalariMinim.Text;
+                    oferta.SalariMaxim = txtSalariMaxim.Text;
+                    oferta.CodiCategoria = int.Parse(cmbCategories.SelectedValue);
+                    oferta.IdEmpresa = _idEnterprise ?? oferta.IdEmpresa;
+                    oferta.CodiProvincia = int.Parse(cmbProvincia.SelectedValue);
+                    oferta.CodiMunicipi = int.Parse(cmbMunicipi.SelectedValue);
+                    oferta.Vacants = int.Parse(txtVacants.Text);
+                    oferta.CodiEstat = 1;
+
                     if (!_bEditar)
                     {
                         oferta.CodiEstat = 1; //L'oferta a l'estat obert de forma predefinida
@@ -244,6 +244,7 @@ namespace SYSADEX.Enterprises
             SYSADEXLinkLayer.Bids.Bids.updateBid(_offer);
             lblResposta.Text = "L'oferta laboral s'ha actualitzat correctament";
             imgPnl1.ImageUrl = "~/Images/check.png";
+            this.ViewState["Estat"] = "OK";
             this.ModalPopupExtender.Show();
         }
 }

@@ -23,6 +23,11 @@ namespace SYSADEX.Enterprises
             if (Request.QueryString["Id"] == null)
                 Response.Redirect("~/Account/login.aspx");
 
+            // Una empresa només gestiona les candidatures de les seves ofertes
+            if (Request.QueryString["IdOferta"] != null && Session["AdministratorID"] == null
+                && SYSADEXLinkLayer.Bids.Bids.getBidByIdBid(Guid.Parse(Request.QueryString["IdOferta"].ToString())).IdEmpresa.ToString() != Session["enterpriseId"].ToString())
+                Response.Redirect("~/Account/login.aspx");
+
             if (!Page.IsPostBack)
             {
                 Guid employeeId = Guid.Parse(Request.QueryString["Id"].ToString());

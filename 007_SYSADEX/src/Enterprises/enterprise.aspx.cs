@@ -147,6 +147,7 @@ namespace SYSADEX.Enterprises
                 Empresa empresa = Enterprise.getEnterpriseById(idEnterprise);
                 empresa.Nom = txtNom.Text;
                 empresa.Adreca = txtAdreca.Text;
+                empresa.CP = txtCP.Text;
                 empresa.Nif = txtNif.Text;
                 // int.Parse throws on empty or non-numeric input, such as a municipality left
                 // unselected. Any exception goes to the catch block, which shows the error popup,
@@ -441,6 +442,8 @@ namespace SYSADEX.Enterprises
 
                         lblResposta.Text = "El registre s'ha actualitzat correctament";
                     }
+                    else
+                        throw new Exception(Resposta.ToString());
                 }
                 else
                 {
@@ -484,7 +487,7 @@ namespace SYSADEX.Enterprises
                 divPnlContactsMessage.Visible = true;
                 btnPnl2Acceptar.Visible = false;
                 lblResposta.Text = "S'ha produit un error intentant actualitzar les dades";
-
+                ModalPopupExtender02.Show();
             }
         }
 

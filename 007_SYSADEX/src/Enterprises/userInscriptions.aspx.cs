@@ -17,7 +17,7 @@ namespace SYSADEX.Enterprises
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (Request.QueryString["Id"] == null)
+            if (Request.QueryString["Id"] == null || (Session["EnterpriseID"] == null && Session["AdministratorID"] == null))
             {
                 FormsAuthentication.RedirectToLoginPage(this.ClientQueryString);
                 Response.Redirect("~/Account/login.aspx");
@@ -28,7 +28,9 @@ namespace SYSADEX.Enterprises
                 this.ViewState["IdOferta"] = _iDOfertaLaboral.ToString();            
                 var _inscripcions = inscriptions.getInscriptionsByBidID(_iDOfertaLaboral);
                 Oferta _oferta = SYSADEXLinkLayer.Bids.Bids.getBidByIdBid(_iDOfertaLaboral);
-                lblNomOferta.Text = _oferta.Nom;
+                if (Session["AdministratorID"] == null && _oferta.IdEmpresa.ToString() != Session["EnterpriseID"].ToString())
+                    Response.Redirect("~/Account/login.aspx");
+                lblNomOferta.Text = Server.HtmlEncode(_oferta.Nom);
                 lblDataInsercio.Text = _oferta.DataInsercio.ToString("dddd, dd/MM/yyyy");
                 this.gdvUsers.DataSource = _inscripcions;
                 this.gdvUsers.DataBind();

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Web;
 using System.Web.SessionState;
 using SYSADEXLinkLayer.Employees;
@@ -25,6 +26,11 @@ namespace SYSADEX.Files
 
             //anem a la capa de dades a buscar l'arxiu
             FitxerAdjunt attachment = SYSADEXLinkLayer.Employees.files.getFileById(idfile);
+            if (attachment == null
+                    || (context.Session["EmployeeID"] != null && attachment.IdTreballador.ToString() != context.Session["EmployeeID"].ToString())
+                    || (context.Session["EmployeeID"] == null && !attachment.Treballador.DirectoriPublic
+                        && !attachment.Treballador.Inscripcio.Any(i => i.Oferta.IdEmpresa.ToString() == context.Session["EnterpriseID"].ToString())))
+                context.Response.End();
 
             context.Response.Clear();
             context.Response.ClearHeaders();

@@ -26,16 +26,16 @@ namespace SYSADEX.Jobs
             {
                 var _bid = SYSADEXLinkLayer.Bids.Bids.getBidByIdBid(_idOferta);
 
-                lblNom.Text = _bid.Nom;
-                lblDescripcio.Text = _bid.Descripcio;
+                lblNom.Text = Server.HtmlEncode(_bid.Nom);
+                lblDescripcio.Text = Server.HtmlEncode(_bid.Descripcio);
                 lblNumVacants.Text = _bid.Vacants.ToString();
                 lblNumTreballadors.Text = _bid.Empresa.NumTreballadors.ToString();                
                 lblAnyConstitucio.Text = _bid.Empresa.DataCreacio.Year.ToString();                
-                lblDescripcioEmp.Text = _bid.Empresa.Descripcio;
-                lblReqMinims.Text = _bid.RequisitsMinims;
-                lblReqDesitj.Text = _bid.RequisitsDesitjats;
-                lblSalariMinim.Text = _bid.SalariMinim;
-                lblSalariMaxim.Text = _bid.SalariMaxim;
+                lblDescripcioEmp.Text = Server.HtmlEncode(_bid.Empresa.Descripcio);
+                lblReqMinims.Text = Server.HtmlEncode(_bid.RequisitsMinims);
+                lblReqDesitj.Text = Server.HtmlEncode(_bid.RequisitsDesitjats);
+                lblSalariMinim.Text = Server.HtmlEncode(_bid.SalariMinim);
+                lblSalariMaxim.Text = Server.HtmlEncode(_bid.SalariMaxim);
                 lblPersonesInscrites.Text = SYSADEXLinkLayer.Bids.Bids.getRegistersFromBid(_idOferta).ToString();
 
                 //1 ve de retorn, 0 de jobBids

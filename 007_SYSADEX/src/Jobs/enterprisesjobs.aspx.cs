@@ -23,9 +23,9 @@ namespace SYSADEX.Jobs
             if (Guid.TryParse(Request.QueryString["Id"].ToString(), out enterpriseKey))
             {
                 Empresa enterprise = Enterprise.getEnterpriseById(enterpriseKey);
-                lblEmpresaID.Text = enterprise.Nom;
+                lblEmpresaID.Text = Server.HtmlEncode(enterprise.Nom);
                 lblAnyCreacio.Text = enterprise.DataCreacio.Year.ToString();
-                lblDescripcio.Text = enterprise.Descripcio;
+                lblDescripcio.Text = Server.HtmlEncode(enterprise.Descripcio);
                 lblNumTreb.Text = enterprise.NumTreballadors.ToString();
 
                 IQueryable bids = Bids.getBidsByEnterprise(enterpriseKey);

@@ -68,8 +68,6 @@ namespace SYSADEX.cEmpreses
             _enterprise.Nom = txtNom.Text;
             _enterprise.Nif = txtNif.Text.ToUpper();
 
-            _enterprise.NumTreballadors = int.Parse(txtNumTreb.Text);
-
             _enterprise.Descripcio = txtDescripcio.Text;
             _enterprise.Adreca = txtAdreca.Text;
 
@@ -101,6 +99,8 @@ namespace SYSADEX.cEmpreses
             
             try
             {
+                _enterprise.NumTreballadors = int.Parse(txtNumTreb.Text);
+
                 Enterprise.addEnterpriseContact(_enterprise, _enterpriseContact);
 
                 SYSADEXLinkLayer.Link.Mail.sendEmailTo(this.Context, _enterpriseContact.IdEmpleat, _enterpriseContact.Email, 2);

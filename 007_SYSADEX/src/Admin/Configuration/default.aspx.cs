@@ -91,9 +91,8 @@ namespace SYSADEX.Admin.Configuration {
                 if (Boolean.TryParse(ConfigurationManager.AppSettings["SMTPReqSsl"], out booTmp)) { chkSMTPSSL.Checked = booTmp; }
                 else { chkSMTPSSL.Checked = false; }
                 txtEmailDebug.Text = ConfigurationManager.AppSettings["DebugEmail"];
-                // A password TextBox does not render its Text, so the value is written as an
-                // attribute to prefill the field; it goes to the browser in the HTML.
-                txtSMTPPass.Attributes.Add("Value", ConfigurationManager.AppSettings["SMTPPassword"]);
+                // A password TextBox does not render its Text, and the stored password is not
+                // written into the page either; the field stays empty.
                 if (Boolean.TryParse(ConfigurationManager.AppSettings["logEntry"], out booTmp)) { chkLogEntry.Checked = booTmp; }
                 else { chkLogEntry.Checked = false; }
                 if (Boolean.TryParse(ConfigurationManager.AppSettings["logChangePassword"], out booTmp)) { chkLogChangePassword.Checked = booTmp; }
@@ -116,8 +115,8 @@ namespace SYSADEX.Admin.Configuration {
                 config.AppSettings.Settings["DebugEmail"].Value = txtEmailDebug.Text;
                 config.AppSettings.Settings["SMTPServer"].Value = txtSMTPServer.Text;
                 config.AppSettings.Settings["SMTPLogin"].Value = txtSMTPUser.Text;
-                // If the field is posted back empty, the stored SMTP password is set to empty too.
-                config.AppSettings.Settings["SMTPPassword"].Value = txtSMTPPass.Text;
+                // A field posted back empty keeps the stored SMTP password.
+                if (txtSMTPPass.Text != "") config.AppSettings.Settings["SMTPPassword"].Value = txtSMTPPass.Text;
                 config.AppSettings.Settings["SMTPPort"].Value = txtSMTPPort.Text;
                 config.AppSettings.Settings["SMTPReqAuth"].Value = chkReqAuth.Checked.ToString();
                 config.AppSettings.Settings["SMTPReqSsl"].Value = chkSMTPSSL.Checked.ToString();

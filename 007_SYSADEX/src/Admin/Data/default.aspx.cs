@@ -151,7 +151,7 @@ namespace SYSADEX.Admin.Data
 
                 btnCercarMunicipis_Click(null, null);   // Forçar refresc de dades al datagrid
             }
-            btnExecute_Click(sender, null);   // Forçar refresc de dades al datagrid
+            if (ddlData.SelectedValue != "4") btnExecute_Click(sender, null);   // Forçar refresc de dades al datagrid
         }
 
         protected void dgvTables_RowCommand(object sender, GridViewCommandEventArgs e)
@@ -285,9 +285,8 @@ namespace SYSADEX.Admin.Data
         protected void dgvTables_PageIndexChanging(object sender, GridViewPageEventArgs e)
         {
             gdvTables.PageIndex = e.NewPageIndex;
-            gdvTables.DataSource = (List<Provincia>)ViewState["ss"];
-            gdvTables.DataBind();
-            btnExecute_Click(sender, null);
+            if (ddlData.SelectedValue == "4") btnCercarMunicipis_Click(sender, null);
+            else btnExecute_Click(sender, null);
         }
 
 

@@ -41,7 +41,7 @@ namespace SYSADEX.Admin.Employee
                 txtCognom1.Text = worker.Cognom1;  
                 txtCognom2.Text = worker.Cognom2; 
                 txtNif.Text = worker.Nif; 
-                txtDataNaixement.Text = worker.DataNaixement.UtcDateTime.ToShortDateString();
+                txtDataNaixement.Text = worker.DataNaixement.LocalDateTime.ToShortDateString();
                 txtEmail.Text = worker.Email; 
                 txtTelefon.Text = worker.Telefon; 
                 txtMobil.Text = worker.Mobil; 
@@ -117,9 +117,9 @@ namespace SYSADEX.Admin.Employee
             try
             {
                 Guid? employeeId = null;
-                if (Session["EmployeeID"] != null)
+                if (Request.QueryString["Id"] != null)
                 {
-                    employeeId = new Guid(Session["EmployeeID"].ToString());
+                    employeeId = new Guid(Request.QueryString["Id"].ToString());
                 }
 
                 Treballador employee = SYSADEXLinkLayer.Employees.Employee.getEmployeeById(employeeId.Value);
@@ -344,7 +344,7 @@ namespace SYSADEX.Admin.Employee
             }
             else if (e.CommandName == "Esborrar")
             {
-                Guid employeeID = Guid.Parse(Session["EmployeeId"].ToString());
+                Guid employeeID = Guid.Parse(Request.QueryString["Id"].ToString());
                 SYSADEXLinkLayer.Employees.degrees.deleteDegreeById(idEstudi);
                 this.gdvEstudisReglats.DataSource = SYSADEXLinkLayer.Employees.degrees.getCustomDegreesByEmployee(employeeID);
                 this.gdvEstudisReglats.DataBind();    
@@ -364,15 +364,18 @@ namespace SYSADEX.Admin.Employee
                 EstudisNOReglats worker = SYSADEXLinkLayer.Employees.studies.getStudyById(idEstudi);
                 this.txtPnl3Nom.Text = worker.Nom;
                 this.txtPnl3DataInici.Text = worker.DataInici.ToString("MM") + "/" + worker.DataInici.ToString("yy");
+                this.chkPnl3Finalitzat.Checked = worker.Finalitzat;
                 if (worker.DataFinal.HasValue)
                     this.txtPnl3DataFinal.Text = worker.DataFinal.Value.ToString("MM") + "/" + worker.DataFinal.Value.ToString("yy");
+                else
+                    this.txtPnl3DataFinal.Text = "";
                 this.txtpnl3Hores.Text = worker.Hores.ToString();
                 this.txtPnl3Descripcio.Text = worker.Descripcio;
                 this.ModalPopupExtender03.Show();
             }
             else if (e.CommandName == "Esborrar")
             {
-                Guid employeeID = Guid.Parse(Session["EmployeeId"].ToString());
+                Guid employeeID = Guid.Parse(Request.QueryString["Id"].ToString());
                 SYSADEXLinkLayer.Employees.studies.deleteStudyById(idEstudi);
                 this.gdvEstudisNoReglats.DataSource = SYSADEXLinkLayer.Employees.studies.getStudiesByEmployee(employeeID);
                 this.gdvEstudisNoReglats.DataBind(); 
@@ -399,7 +402,7 @@ namespace SYSADEX.Admin.Employee
             }
             else if (e.CommandName == "Esborrar2")
             {
-                Guid employeeID = Guid.Parse(Session["EmployeeId"].ToString());
+                Guid employeeID = Guid.Parse(Request.QueryString["Id"].ToString());
                 SYSADEXLinkLayer.Employees.experience.deletePreviousExperience(idPrevWork);
                 this.gdvPrevWorks.DataSource = SYSADEXLinkLayer.Employees.experience.getPreviousExperienceByEmployee(employeeID);
                 this.gdvPrevWorks.DataBind(); 
@@ -432,7 +435,7 @@ namespace SYSADEX.Admin.Employee
             else if (e.CommandName == "Esborrar")
             {
                 SYSADEXLinkLayer.Employees.files.deleteFile(idFile);
-                IQueryable fitxers = SYSADEXLinkLayer.Employees.files.getFiles((Guid)Session["EmployeeID"]);
+                IQueryable fitxers = SYSADEXLinkLayer.Employees.files.getFiles(Guid.Parse(Request.QueryString["Id"].ToString()));
                 this.gdvFiles.DataSource = fitxers;
                 this.gdvFiles.DataBind();
 
@@ -487,9 +490,10 @@ namespace SYSADEX.Admin.Employee
         protected void btnAcceptar_Click(object sender, EventArgs e)
         {
             Guid sessionId = Guid.Empty;
-            if ((Session["EmployeeID"] == null) || (!Guid.TryParse(Session["EmployeeID"].ToString(), out sessionId)))
+            if (!Guid.TryParse(Request.QueryString["Id"], out sessionId))
             {
                 FormsAuthentication.RedirectToLoginPage(ClientQueryString);
+                Response.End();
             }
             
             try
@@ -562,7 +566,7 @@ namespace SYSADEX.Admin.Employee
 
         protected void btnPnl3Acceptar_Click(object sender, EventArgs e)
         {
-            Guid employeeID = Guid.Parse(Session["EmployeeId"].ToString());
+            Guid employeeID = Guid.Parse(Request.QueryString["Id"].ToString());
             if (this.ViewState["ModePnl3"] != null && this.ViewState["ModePnl3"].ToString() == "Afegir")
             {
                 EstudisNOReglats employeeStudy = SYSADEXLinkLayer.Employees.studies.getInstance();
@@ -600,7 +604,7 @@ namespace SYSADEX.Admin.Employee
 
         protected void btnPnl4Acceptar_Click(object sender, EventArgs e)
         {
-            Guid employeeID = Guid.Parse(Session["EmployeeId"].ToString());
+            Guid employeeID = Guid.Parse(Request.QueryString["Id"].ToString());
             if (this.ViewState["ModePnl4"] != null && this.ViewState["ModePnl4"].ToString() == "Afegir")
             {
                 TreballsAnteriors prevWork = SYSADEXLinkLayer.Employees.experience.getInstance();
@@ -634,13 +638,12 @@ namespace SYSADEX.Admin.Employee
 
         protected void btnPnl5Acceptar_Click(object sender, EventArgs e)
         {
-            Guid employeeID = Guid.Parse(Session["EmployeeId"].ToString());
+            Guid employeeID = Guid.Parse(Request.QueryString["Id"].ToString());
             if (this.ViewState["ModePnl5"].ToString() == "Afegir")
             {
 
                 if (this.AsyncFileUpload1.HasFile)
                 {
-                    this.AsyncFileUpload1.SaveAs(Server.MapPath("~/qqqq.pdf"));
                     //agafem el tipus de fitxer
                     string contingutFile = this.AsyncFileUpload1.PostedFile.ContentType;
                     //creem l'array de lectura
@@ -708,6 +711,7 @@ namespace SYSADEX.Admin.Employee
         protected DateTime converToDate(string cadena)
         {
             int month;
+            cadena = cadena.PadRight(5);
             if (int.TryParse(cadena.Substring(0, 2), out month))
             {
                 if (month > 12) month = month % 12;
@@ -719,7 +723,7 @@ namespace SYSADEX.Admin.Employee
             int year;
             if (int.TryParse(cadena.Substring(3, 2), out year))
             {
-                if (year > (DateTime.Now.Year - 2000 - 10))
+                if (year > (DateTime.Now.Year - 2000 + 10))
                     year += 1900;
                 else
                     year += 2000;

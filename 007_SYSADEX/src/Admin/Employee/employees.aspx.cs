@@ -37,9 +37,6 @@ namespace SYSADEX.Admin.Employee {
             // It is relative to the current page if paging is used.
             int rowID = Convert.ToInt32(e.CommandArgument);
             string idEmployee = gdvTreballadors.Rows[rowID].Cells[0].Text;
-            // Storing the id under "EmployeeID" also makes SiteMaster treat this session as a
-            // worker session.
-            Session["EmployeeID"] = Guid.Parse(idEmployee);
             Response.Redirect("~/Admin/Employee/employee.aspx?id=" + idEmployee);
         }//Fi Gdv RowCommand
 

@@ -141,6 +141,8 @@ namespace SYSADEX.Admin.Enterprise
                 emp.Nif = txtNif.Text;
                 emp.Email = txtEmail.Text;
                 emp.Adreca = txtAdreca.Text;
+                emp.CP = txtCP.Text;
+                emp.Descripcio = txtDescripcio.Text;
                 emp.CodiMunicipi = int.Parse(cmbMunicipi.SelectedValue);
                 emp.CodiProvincia = int.Parse(cmbProvincia.SelectedValue);
                 emp.Telefon = txtTelefon.Text;
@@ -498,6 +500,8 @@ namespace SYSADEX.Admin.Enterprise
                 {
                     lblResposta.Text = "El registre s'ha actualitzat correctament";
                 }
+                else
+                    throw new Exception(cr.ToString());
 
 
             }
@@ -550,6 +554,7 @@ namespace SYSADEX.Admin.Enterprise
                 divPnlContactsMessage.Visible = true;
                 btnPnl2Acceptar.Visible = false;
                 lblResposta.Text = "S'ha produit un error intentant actualitzar les dades";
+                ModalPopupExtender02.Show();
             }
 
         }

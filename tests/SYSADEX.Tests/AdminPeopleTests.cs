@@ -52,6 +52,34 @@ namespace SYSADEX.Tests
         }
 
         [Fact]
+        public void AdministratorEditsTheJobSeekerTheUrlNames()
+        {
+            Guid first = NewSeeker("Primer", false), shown = NewSeeker("Segon", false);
+            var b = OpenSeeker(first).Get("/Admin/Employee/employee.aspx?id=" + shown);
+            Tab(b, 1).Click(M + "btnUpdate", M + "txtNom", "Segon editat");
+            Assert.Equal("El registre s'ha actualitzat correctament", b.Text("ctl00_MainContent_lblPnl06"));
+            Assert.Equal("Primer|Segon editat", Scalar("SELECT string_agg(Nom, '|' ORDER BY Nom) FROM Treballadors WHERE IdTreballador IN (@p0,@p1)", first, shown));
+            // Opening a job seeker does not make the administrator's session a job seeker's.
+            Assert.DoesNotContain("Zona treballador", b.Get("/default.aspx").Html);
+
+            b = AdminTests.LogIn(new Browser()).Get("/Admin/Employee/employee.aspx?id=" + shown);
+            Tab(b, 3).Click(M + "btnAfegirEstudinoReglat").Click(M + "btnPnl3Acceptar", M + "txtPnl3Nom", "Curs", M + "txtPnl3DataInici", "01/20",
+                M + "txtPnl3DataFinal", "", M + "chkPnl3Finalitzat", "on", M + "txtpnl3Hores", "10", M + "txtPnl3Descripcio", "x");
+            Tab(b, 4).Click(M + "btnAfegirTreballAnterior").Click(M + "btnPnl4Acceptar",
+                M + "txtPnl4Nom", "Acme", M + "txtPnl4DataInici", "02/21", M + "txtPnl4DataFinal", "03/22", M + "txtPnl4PerCarrec", "1", M + "txtPnl4Descripcio", "Web");
+            Tab(b, 5).Click(M + "btnAfegirFitxer").Upload(M + "btnPnl5Acceptar", M + "AsyncFileUpload1", "cv.txt", Encoding.ASCII.GetBytes("CV"), M + "txtPnl5Nom", "CV", M + "txtPnl5Descripcio", "CV");
+            Assert.Equal("Curs|2020-01|2021-02|2022-03|CV", Scalar("SELECT e.Nom||'|'||to_char(e.DataInici,'YYYY-MM')||'|'||to_char(t.DataInici,'YYYY-MM')||'|'||to_char(t.DataFinal,'YYYY-MM')||'|'||f.NomFitxer " +
+                "FROM EstudisNOReglats e, TreballsAnteriors t, FitxersAdjunts f WHERE e.IdTreballador=@p0 AND t.IdTreballador=@p0 AND f.IdTreballador=@p0", shown));
+            // The upload is kept in the database only, not as a file of the site.
+            Assert.False(System.IO.File.Exists(System.IO.Path.Combine(SiteFixture.SiteDir, "qqqq.pdf")));
+            Tab(b, 5).PostBack(M + "gdvFiles", "Esborrar$0");
+            Assert.Equal(0L, Scalar("SELECT count(*) FROM FitxersAdjunts WHERE IdTreballador=@p0", shown));
+
+            Tab(b, 1).Click(M + "Button1").Click(M + "btnAcceptar", M + "txtNewPassword1", "nova123", M + "txtNewPassword2", "nova123");
+            Assert.Equal(cipherText("nova123"), Scalar("SELECT Password FROM Treballadors WHERE IdTreballador=@p0", shown));
+        }
+
+        [Fact]
         public void SeekerRecordsAreEditedDeletedAndApplicationStatesShown()
         {
             Guid seeker = NewSeeker("Bernat", true), company = NewCompany(true);
@@ -75,7 +103,7 @@ namespace SYSADEX.Tests
             Tab(b, 5);
             Assert.Equal("AB", b.PostBack(M + "gdvFiles", "Download$0").Html);
             Tab(b.Get("/Admin/Employee/employee.aspx?id=" + seeker), 5).PostBack(M + "gdvFiles", "Esborrar$0");
-            Assert.Equal(System.Net.HttpStatusCode.OK, b.Status); // the list is re-read with the session's id (a Guid)
+            Assert.Equal(System.Net.HttpStatusCode.OK, b.Status); // the list is re-read for the job seeker shown
             Assert.Equal(0L, Scalar("SELECT (SELECT count(*) FROM EstudisReglats WHERE IdTreballador=@p0)+(SELECT count(*) FROM TreballsAnteriors WHERE IdTreballador=@p0)+(SELECT count(*) FROM FitxersAdjunts WHERE IdTreballador=@p0)", seeker));
 
             Tab(b, 6);
@@ -95,9 +123,10 @@ namespace SYSADEX.Tests
             ListPostBack(b, "dgvEmpreses", "Editar$" + Row(b, "dgvEmpreses", company + "@prova.cat"));
             Assert.Equal("/Admin/Enterprise/enterprise.aspx?Id=" + company, b.Url.PathAndQuery);
 
-            b.Click(M + "btnActualitzar", M + "chkActiva", "on", M + "txtNumTreballadors", "25", M + "txtAnyCreacio", "1999", M + "txtNom", "Empresa nova");
+            b.Click(M + "btnActualitzar", M + "chkActiva", "on", M + "txtNumTreballadors", "25", M + "txtAnyCreacio", "1999", M + "txtNom", "Empresa nova",
+                M + "txtCP", "25600", M + "txtDescripcio", "Fusteria");
             Assert.Equal("El registre s'ha actualitzat correctament", b.Text("ctl00_MainContent_lblPnl1Resposta"));
-            Assert.Equal("Empresa nova|True|25|1999", Scalar("SELECT Nom||'|'||initcap(Actiu::text)||'|'||NumTreballadors||'|'||extract(year FROM DataCreacio) FROM Empreses WHERE IdEmpresa=@p0", company));
+            Assert.Equal("Empresa nova|True|25|1999|25600|Fusteria", Scalar("SELECT Nom||'|'||initcap(Actiu::text)||'|'||NumTreballadors||'|'||extract(year FROM DataCreacio)||'|'||CP||'|'||Descripcio FROM Empreses WHERE IdEmpresa=@p0", company));
 
             Tab(b, 2).Click(M + "btnAfegirContacte").Click(M + "btnPnl2Acceptar", M + "txtPnl2Nom", "Dolors", M + "txtPnl2Cognom1", "Puig",
                 M + "txtPnl2Email", contact, M + "txtPnl2Password1", "secret1", M + "txtPnl2Password2", "secret1");
@@ -136,6 +165,15 @@ namespace SYSADEX.Tests
             Assert.Equal("972000000", Scalar("SELECT Telefon FROM EmpresaContactes WHERE IdEmpresa=@p0", company));
             b.PostBack(M + "gdvUsuaris", "Esborrar$0");
             Assert.Equal(0L, Scalar("SELECT count(*) FROM EmpresaContactes WHERE IdEmpresa=@p0", company));
+
+            // Saving a contact that was deleted meanwhile shows the error in the popup.
+            Guid gone = Guid.NewGuid();
+            Exec("INSERT INTO EmpresaContactes VALUES (@p0,'Esborrat','Prova','Prova','',@p1,'x',@p2,true,true)", gone, gone + "@prova.cat", company);
+            b.Get("/Admin/Enterprise/enterprise.aspx?IdAction=1&Id=" + company).PostBack(M + "gdvUsuaris", "Detall$0");
+            Exec("DELETE FROM EmpresaContactes WHERE IdEmpleat=@p0", gone);
+            b.Click(M + "btnPnl2Acceptar");
+            Assert.Equal("S'ha produit un error intentant actualitzar les dades", b.Text("ctl00_MainContent_lblResposta"));
+            Assert.Matches(@"id=""ctl00_MainContent_pnlContacts""[^>]*display:block", b.Html);
         }
 
         [Fact]

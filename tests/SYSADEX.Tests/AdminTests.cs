@@ -221,12 +221,20 @@ namespace SYSADEX.Tests
                 Assert.Contains(tab, b.Html);
             try
             {
-                b.Click(M + "btnDesar", M + "chkOFFLineService", "on");
+                b.Click(M + "btnDesar", M + "chkOFFLineService", "on", M + "txtSMTPPass", "clau-smtp");
                 Assert.Equal("El canvis s'han realitzat correctament", b.Text("ctl00_MainContent_lblPnl1Resposta"));
                 Assert.Contains("key=\"WebOFFLine\" value=\"True\"", File.ReadAllText(config));
                 var visitor = new Browser();
                 for (int i = 0; i < 40 && !visitor.Get("/default.aspx").Url.AbsolutePath.EndsWith("/maintenance.aspx"); i++) Thread.Sleep(500);
                 Assert.EndsWith("/maintenance.aspx", visitor.Url.AbsolutePath);
+
+                // The stored SMTP password is not sent to the browser, and a save with the field empty keeps it.
+                b = LogIn(new Browser()).Get("/Admin/Configuration/default.aspx").PostBack(M + "Menu1", "1");
+                Assert.Contains(M + "txtSMTPPass", b.Html);
+                Assert.DoesNotContain("clau-smtp", b.Html);
+                b.Click(M + "btnDesar");
+                Assert.Equal("El canvis s'han realitzat correctament", b.Text("ctl00_MainContent_lblPnl1Resposta"));
+                Assert.Contains("key=\"SMTPPassword\" value=\"clau-smtp\"", File.ReadAllText(config));
             }
             finally
             {

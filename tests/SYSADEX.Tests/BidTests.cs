@@ -23,6 +23,9 @@ namespace SYSADEX.Tests
             b.PostBack("ctl00$NavigationMenu", Regex.Match(b.Html, @"NavigationMenu&#39;,&#39;(\w+)&#39;\)""[^>]*>Crear Oferta<").Groups[1].Value);
             Assert.EndsWith("/Enterprises/createBid.aspx", b.Url.AbsolutePath);
             string name = "Oferta " + Guid.NewGuid().ToString("N");
+            // Without a province (and so a municipality) the offer is refused with the page's error.
+            b.Click(M + "btnInsertJob", M + "txtNom", name, M + "txtVacants", "2");
+            Assert.StartsWith("S'ha produit un error", b.Text("ctl00_MainContent_lblResposta"));
             b.PostBack(M + "cmbProvincia", "", M + "cmbProvincia", "2");
             b.Click(M + "btnInsertJob", M + "txtNom", name, M + "txtVacants", "2", M + "txtDescripcio", "Programador", M + "txtReqMinims", "C#", M + "cmbMunicipi", "5");
             Assert.Equal("L'oferta laboral s'ha inserit correctament", b.Text("ctl00_MainContent_lblResposta"));
@@ -54,6 +57,7 @@ namespace SYSADEX.Tests
             Exec("INSERT INTO FitxersAdjunts VALUES (@p0,'cv.txt','El meu CV',@p1,now(),@p2,'text/plain',6,'cv.txt')", Guid.NewGuid(), anna, Encoding.ASCII.GetBytes("CV-ANA"));
             foreach (var seeker in new[] { anna, joan })
                 Exec("INSERT INTO Inscripcions VALUES (@p0,now(),1,NULL,@p1,@p2)", Guid.NewGuid(), bid, seeker);
+            Exec("UPDATE Treballadors SET DataNaixement = now() - interval '30 years 200 days' WHERE IdTreballador=@p0", anna);
 
             string list = "/Enterprises/userInscriptions.aspx?Id=" + bid;
             var b = LoginCompany(company).Get(list);
@@ -62,6 +66,7 @@ namespace SYSADEX.Tests
             Assert.Equal("/Enterprises/employeeDetail.aspx?Id=" + anna + "&IdOferta=" + bid, b.Url.PathAndQuery);
             string cv = b.Url.PathAndQuery;
             Assert.Equal("Anna Cognom Segon", b.Text("ctl00_MainContent_lblNom"));
+            Assert.EndsWith("(30 anys)", b.Text("ctl00_MainContent_lblDataNaixement")); // full years, not rounded
             foreach (var text in new[] { "UPC", "Curs de SQL", "Programadora a Acme", "cv.txt" }) Assert.Contains(text, b.Html);
             b.PostBack(M + "gdvEstudisReglats", "Detall$0");
             Assert.Equal("Grau en Enginyeria Informàtica", Value(b, M + "txtPnl00Titulacio"));
@@ -76,6 +81,12 @@ namespace SYSADEX.Tests
             b.Get(list);
             Assert.Contains("Acceptat", RowHtml(b, "gdvUsers", "Anna"));
             Assert.Contains("Descartat", RowHtml(b, "gdvUsers", "Joan"));
+
+            // Another company, or a visitor, reaches neither the applicants nor their accept and discard buttons.
+            var other = LoginCompany(NewCompany());
+            Assert.EndsWith("/Account/login.aspx", other.Get(list).Url.AbsolutePath);
+            Assert.EndsWith("/Account/login.aspx", new Browser().Get(list).Url.AbsolutePath);
+            Assert.EndsWith("/Account/login.aspx", other.Get(cv.Replace(anna.ToString(), joan.ToString())).Url.AbsolutePath);
         }
 
         [Fact]

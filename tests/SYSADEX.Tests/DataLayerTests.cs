@@ -44,6 +44,23 @@ namespace SYSADEX.Tests
         }
 
         [Fact]
+        public void ADegreeIsAddedOnceByItsId()
+        {
+            var t = new Titulacio { IdTitulacio = Guid.NewGuid(), Nom = "Titulació " + Guid.NewGuid().ToString("N") };
+            Assert.True(Titulacions.addDegree(t));
+            Assert.False(Titulacions.addDegree(new Titulacio { IdTitulacio = t.IdTitulacio, Nom = t.Nom + " bis" }));
+            Assert.Equal(t.Nom, Titulacions.getDegreeById(t.IdTitulacio).Single().Nom);
+            Titulacions.deleteDegree(t.IdTitulacio);
+        }
+
+        [Fact]
+        public void AnActivationMailThatCannotBeSentIsReported()
+        {
+            // App.config names an SMTP port where nothing listens.
+            Assert.ThrowsAny<System.Net.Mail.SmtpException>(() => SYSADEXLinkLayer.Link.Mail.SendAddEmail("ningu@prova.cat", "<a href=\"http://127.0.0.1/activate.aspx\">"));
+        }
+
+        [Fact]
         public void CompanyAndContactDuplicatesAreRefused()
         {
             var c = NewCompany();

@@ -37,12 +37,12 @@ namespace SYSADEX.Tests
                 email, u.ToUpper(), HashCipher.cipherText("secret1"));
             Assert.Contains("/activate.aspx?Id=" + id + "\"", SiteFixture.MailTo(email));
 
-            // The same NIF with another e-mail, and the same e-mail with another NIF, are refused.
-            foreach (var other in new[] { new[] { M + "txtEmail", "x" + email }, new[] { M + "txtNIF", "x" + u } })
-            {
-                var again = new Browser().Get("/Employees/addEmployee.aspx").PostBack(M + "cmbProvincies", "", M + "cmbProvincies", "2").Click(M + "btnDesar", form.Concat(other).ToArray());
-                Assert.Equal("El treballador ja es troba donat d'alta al portal", again.Text(C + "lblTextPanel"));
-            }
+            // The same NIF is stopped by the form's validator, the same e-mail with another NIF by the data layer,
+            // and a form whose validators fail (passwords that differ) saves nothing.
+            Func<string[], Browser> again = other => new Browser().Get("/Employees/addEmployee.aspx").PostBack(M + "cmbProvincies", "", M + "cmbProvincies", "2").Click(M + "btnDesar", form.Concat(other).ToArray());
+            Assert.Contains("Ja hi ha un treballador registrat amb aquest NIF", again(new[] { M + "txtEmail", "x" + email }).Html);
+            Assert.Equal("El treballador ja es troba donat d'alta al portal", again(new[] { M + "txtNIF", "x" + u }).Text(C + "lblTextPanel"));
+            Assert.Equal("", again(new[] { M + "txtNIF", "y" + u, M + "txtEmail", "y" + email, M + "txtPassword2", "altra22" }).Text(C + "lblTextPanel"));
             Assert.Equal(1L, Scalar("SELECT count(*) FROM Treballadors WHERE Email LIKE '%'||@p0 OR Nif ILIKE '%'||@p1", email, u));
         }
 
@@ -56,6 +56,11 @@ namespace SYSADEX.Tests
             b.Click(M + "btnActualitzar", M + "txtNom", "Anna Maria", M + "txtTelefon", "977000000", M + "cmbMunicipi", "14");
             Assert.Equal("El registre s'ha actualitzat correctament", b.Text(C + "lblPnl06"));
             Assert.Equal(1L, Scalar("SELECT count(*) FROM Treballadors WHERE IdTreballador=@p0 AND Nom='Anna Maria' AND Telefon='977000000' AND CodiProvincia=4 AND CodiMunicipi=14", id));
+            // A save the database refuses (a new province with no municipality chosen) is reported with the warning icon.
+            b.PostBack(M + "cmbProvincia", "", M + "cmbProvincia", "2").Click(M + "btnActualitzar", M + "txtNom", "Anna Sense Municipi");
+            Assert.Equal("S'ha produit un error intentant actualitzar les dades", b.Text(C + "lblPnl06"));
+            Assert.Contains("images/Warning.png", Regex.Match(b.Html, @"<img[^>]*id=""" + C + @"imgPnl6""[^>]*>").Value);
+            Assert.Equal("Anna Maria", Scalar("SELECT Nom FROM Treballadors WHERE IdTreballador=@p0", id));
 
             b.Click(M + "btnCanviContrasenya");
             Assert.True(Shown(b, "pnl01Contrasenya"));
@@ -97,11 +102,24 @@ namespace SYSADEX.Tests
             b.Click(M + "btnPnl3Acceptar", M + "txtPnl3Nom", "Curs de SQL", M + "txtPnl3DataInici", "01/20", M + "txtPnl3DataFinal", "03/20",
                 M + "txtpnl3Hores", "40", M + "txtPnl3Descripcio", "Bases de dades", M + "chkPnl3Finalitzat", "on");
             Assert.Equal(new[] { "Curs de SQL", "01/20", "03/20", "40" }, Cells(b, "gdvEstudisNoReglats", 0).Skip(2));
+            Assert.Equal(true, Scalar("SELECT Finalitzat FROM EstudisNOReglats WHERE IdTreballador=@p0", id)); // a company's view of the CV shows it finished
 
             b.PostBack(M + "gdvEstudisNoReglats", "Editar$0");
             Assert.Equal("40", Value(b, M + "txtpnl3Hores"));
             b.Click(M + "btnPnl3Acceptar", M + "txtPnl3Nom", "Curs de SQL avançat", M + "txtpnl3Hores", "60", M + "chkPnl3Finalitzat", "on");
             Assert.Equal(new[] { "Curs de SQL avançat", "01/20", "03/20", "60" }, Cells(b, "gdvEstudisNoReglats", 0).Skip(2));
+
+            // Editing shows each study's own end date and "finished" box, whatever the popup showed before.
+            Exec("INSERT INTO EstudisNOReglats VALUES (@p0,'Curs obert','2021-01-01',NULL,'',10,@p1,false)", Guid.NewGuid(), id);
+            b.Get(Area).PostBack(M + "Menu1", "2");
+            int open = Cells(b, "gdvEstudisNoReglats", 0)[2] == "Curs obert" ? 0 : 1;
+            b.PostBack(M + "gdvEstudisNoReglats", "Editar$" + (1 - open)).PostBack(M + "gdvEstudisNoReglats", "Editar$" + open);
+            Assert.True(string.IsNullOrEmpty(Value(b, M + "txtPnl3DataFinal")));
+            Assert.DoesNotContain("checked", Regex.Match(b.Html, @"<input[^>]*id=""" + C + @"chkPnl3Finalitzat""[^>]*>").Value);
+            b.Click(M + "btnAfegirEstudinoReglat").PostBack(M + "gdvEstudisNoReglats", "Editar$" + (1 - open));
+            Assert.Contains("checked", Regex.Match(b.Html, @"<input[^>]*id=""" + C + @"chkPnl3Finalitzat""[^>]*>").Value);
+            Exec("DELETE FROM EstudisNOReglats WHERE Nom='Curs obert' AND IdTreballador=@p0", id);
+            b.Get(Area).PostBack(M + "Menu1", "2");
 
             b.PostBack(M + "gdvEstudisNoReglats", "Esborrar$0");
             Assert.Contains("No hi ha cap estudi no reglat.", b.Html);
@@ -179,9 +197,15 @@ namespace SYSADEX.Tests
         }
 
         [Fact]
-        public void OldFilePageSendsVisitorsHomeAndBidDetailRenders()
+        public void OldFilePageListsAndDeletesTheSeekersFilesAndBidDetailRenders()
         {
-            Assert.Equal("/", Login(NewSeeker()).Get("/Employees/files.aspx").Url.AbsolutePath);
+            Assert.Equal("/", new Browser().Get("/Employees/files.aspx").Url.AbsolutePath);
+            Guid id = NewSeeker();
+            Exec("INSERT INTO FitxersAdjunts VALUES (@p0,'CV antic','CV',@p1,now(),@p2,'text/plain',2,'cv.txt')", Guid.NewGuid(), id, new byte[] { 65, 66 });
+            var files = Login(id).Get("/Employees/files.aspx");
+            Assert.Equal("CV antic", Cells(files, "gdvFiles", 0)[1]);
+            Assert.Empty(Rows(files.PostBack(M + "gdvFiles", "Esborrar2$0"), "gdvFiles"));
+            Assert.Equal(0L, Scalar("SELECT count(*) FROM FitxersAdjunts WHERE IdTreballador=@p0", id));
             var b = new Browser().Get("/Employees/bidDetail.aspx");
             Assert.Equal(System.Net.HttpStatusCode.OK, b.Status);
             Assert.Contains("Detall de l'oferta", b.Html);

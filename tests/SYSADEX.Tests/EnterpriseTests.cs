@@ -39,12 +39,13 @@ namespace SYSADEX.Tests
             b.PostBack(M + "cmbProvincia", "", M + "cmbProvincia", "4");
             Assert.Contains(">Reus</option>", b.Html);
             Assert.DoesNotContain(">Badalona</option>", b.Html);
-            b.Click(M + "btnUpdateData", M + "txtNom", "Nom nou", M + "cmbMunicipi", "14", M + "txtNumTreb", "33");
+            b.Click(M + "btnUpdateData", M + "txtNom", "Nom nou", M + "cmbMunicipi", "14", M + "txtNumTreb", "33", M + "txtCP", "43201");
             Assert.Equal("Les dades de l'empresa s'han actualitzat correctament", b.Text("ctl00_MainContent_lblPnl06"));
 
             b.Get("/Enterprises/enterprise.aspx");
             Assert.Equal("Nom nou", Value(b, M + "txtNom"));
             Assert.Equal("33", Value(b, M + "txtNumTreb"));
+            Assert.Equal("43201", Value(b, M + "txtCP"));
             Assert.Matches(@"<option selected=""selected"" value=""14"">Reus</option>", b.Html);
         }
 
@@ -73,6 +74,13 @@ namespace SYSADEX.Tests
             b.PostBack("", "", delete + ".x", "1", delete + ".y", "1");
             Assert.Equal(0L, Scalar("SELECT count(*) FROM EmpresaContactes WHERE Email=@p0", mail));
             Assert.Equal(-1, Row(b, "gdvUsuaris", "Berta Maria"));
+
+            // Saving a contact that was deleted meanwhile shows the error in the popup.
+            b.Click(M + "btnAfegirContacte").Click(M + "btnPnl2Acceptar", berta).PostBack(M + "gdvUsuaris", "Detall$" + Row(b, "gdvUsuaris", "Berta"));
+            Exec("DELETE FROM EmpresaContactes WHERE Email=@p0", mail);
+            b.Click(M + "btnPnl2Acceptar", M + "txtPnl2Nom", "Berta");
+            Assert.Equal("S'ha produit un error intentant actualitzar les dades", b.Text("ctl00_MainContent_lblResposta"));
+            Assert.Matches(@"id=""ctl00_MainContent_pnlContacts""[^>]*display:block", b.Html);
         }
 
         [Fact]
@@ -130,6 +138,11 @@ namespace SYSADEX.Tests
             Assert.DoesNotContain(M + "txtPassword1", b.Html);
             b.Click(M + "btnAcceptar", M + "txtNom", "Carla Maria");
             Assert.Equal("Carla Maria", Scalar("SELECT Nom FROM EmpresaContactes WHERE IdEmpleat=@p0", id));
+
+            // Another company cannot open it.
+            var other = Login(NewCompany() + "@prova.cat", "secret1").Get("/Enterprises/contactes.aspx?IdContact=" + id);
+            Assert.EndsWith("/Enterprises/enterprise.aspx", other.Url.AbsolutePath);
+            Assert.DoesNotContain("Carla", other.Html);
         }
 
         [Fact]
@@ -156,14 +169,20 @@ namespace SYSADEX.Tests
             Guid company = NewCompany();
             string u = Guid.NewGuid().ToString("N");
             Assert.Equal("La empresa ja està donada d'alta al sistema.", Register(u.Substring(0, 9), company + "@prova.cat", u + "@prova.cat").Text("ctl00_MainContent_lblResposta"));
+
+            // A worker count that is not a number is reported in the popup and nothing is saved.
+            var b = Register("N" + u.Substring(1, 8), "n" + u + "@prova.cat", "m" + u + "@prova.cat", "dotze");
+            Assert.Equal(System.Net.HttpStatusCode.OK, b.Status);
+            Assert.NotEqual("", b.Text("ctl00_MainContent_lblResposta"));
+            Assert.Equal(0L, Scalar("SELECT count(*) FROM Empreses WHERE Email=@p0", "n" + u + "@prova.cat"));
         }
 
         // ---- test data (parameterized SQL) and page helpers ----
 
-        static Browser Register(string nif, string companyMail, string contactMail)
+        static Browser Register(string nif, string companyMail, string contactMail, string workers = "12")
         {
             var b = new Browser().Get("/Enterprises/addenterprise.aspx").PostBack(M + "cmbProvincia", "", M + "cmbProvincia", "2");
-            return b.Click(M + "btnRegistrar", M + "txtNom", "Empresa " + nif, M + "txtNif", nif, M + "txtAnyCreacio", "2001", M + "txtNumTreb", "12",
+            return b.Click(M + "btnRegistrar", M + "txtNom", "Empresa " + nif, M + "txtNif", nif, M + "txtAnyCreacio", "2001", M + "txtNumTreb", workers,
                 M + "txtDescripcio", "Fusteria", M + "txtTelefon", "972000000", M + "txtEmail", companyMail, M + "txtCP", "17001", M + "txtAdreca", "Carrer 1",
                 M + "cmbMunicipi", "5", M + "txtNomTreb", "Pau", M + "txtCognom1Treb", "Puig", M + "txtEmailTreb", contactMail,
                 M + "txtPassword1", "secret1", M + "txtPassword2", "secret1");

@@ -59,6 +59,9 @@ namespace SYSADEX.Tests
             Assert.DoesNotContain("ctl00_MainContent_divDadesEmpresa", b.PostBack(M + "lnkDadesEmpresa", "").Html);
 
             Assert.DoesNotContain(M + "btnInscripcio", LogIn(company + "@prova.cat", false).Get("/Jobs/bid.aspx?idBid=" + bid).Html);
+
+            // The company's texts are shown as text, not as markup.
+            Assert.Equal("<b>Fuster</b>", new Browser().Get("/Jobs/bid.aspx?idBid=" + NewOffer(company, "<b>Fuster</b>", 1, 1, null)).Text("ctl00_MainContent_lblNom"));
         }
 
         [Fact]
@@ -176,7 +179,16 @@ namespace SYSADEX.Tests
             Assert.Equal("sandbox", view.Headers.GetValues("Content-Security-Policy").Single());
             Assert.Equal("CONTINGUT", b.Raw("/files.aspx?Idfile=" + file).Content.ReadAsStringAsync().Result);
 
-            var company = LogIn(NewCompany(true, true, true, true) + "@prova.cat", false);
+            // Another job seeker gets nothing; files.aspx answers "not found".
+            var other = LogIn(NewSeeker(true, true) + "@prova.cat", true);
+            Assert.Equal("", other.Raw("/Files/file.ashx?Idfile=" + file).Content.ReadAsStringAsync().Result);
+            Assert.Equal(System.Net.HttpStatusCode.NotFound, other.Raw("/files.aspx?Idfile=" + file).StatusCode);
+
+            // A company reads the files of a CV it may see: this one (not public) once the seeker applies to its offer.
+            Guid companyId = NewCompany(true, true, true, true);
+            var company = LogIn(companyId + "@prova.cat", false);
+            Assert.Equal("", company.Raw("/Files/file.ashx?Idfile=" + file).Content.ReadAsStringAsync().Result);
+            Exec("INSERT INTO Inscripcions VALUES (@p0,now(),1,NULL,@p1,@p2)", Guid.NewGuid(), NewOffer(companyId, "Oferta amb fitxer", 1, 1, null), seeker);
             Assert.Equal("CONTINGUT", company.Raw("/Files/file.ashx?Idfile=" + file).Content.ReadAsStringAsync().Result);
         }
 

@@ -397,6 +397,7 @@ namespace SYSADEX.Employees
                 obj.IdEstudi = Guid.NewGuid();
                 obj.Nom = txtPnl3Nom.Text;
                 obj.DataInici = converToDate(txtPnl3DataInici.Text);
+                obj.Finalitzat = chkPnl3Finalitzat.Checked;
                 if (chkPnl3Finalitzat.Checked)
                     obj.DataFinal = converToDate(txtPnl3DataFinal.Text);
                 else
@@ -413,6 +414,7 @@ namespace SYSADEX.Employees
                 obj = studies.getStudyById(idStudy);
                 obj.Nom = txtPnl3Nom.Text;
                 obj.DataInici = converToDate(txtPnl3DataInici.Text);
+                obj.Finalitzat = chkPnl3Finalitzat.Checked;
                 if (chkPnl3Finalitzat.Checked)
                     obj.DataFinal = converToDate(txtPnl3DataFinal.Text);
                 else
@@ -495,7 +497,7 @@ namespace SYSADEX.Employees
                 var obj = studies.getStudyById(idStudy);
                 txtPnl3Nom.Text = obj.Nom;
                 txtPnl3DataInici.Text = obj.DataInici.ToString("MM") + "/" + obj.DataInici.ToString("yy");
-                chkPnl3Finalitzat.Checked = obj.Finalitzat;
+                chkPnl3Finalitzat.Checked = obj.DataFinal.HasValue;
                 if (obj.DataFinal.HasValue)
                     txtPnl3DataFinal.Text = obj.DataFinal.Value.ToString("MM") + "/" + obj.DataFinal.Value.ToString("yy");
                 else

@@ -40,9 +40,9 @@ namespace SYSADEX.Enterprises
                 Treballador employee = Employee.getEmployeeById(employeeId);
 
                 lblNom.Text = employee.Nom + " " + employee.Cognom1 + " " + employee.Cognom2;
-                lblDataNaixement.Text = employee.DataNaixement.UtcDateTime.ToShortDateString() +
+                lblDataNaixement.Text = employee.DataNaixement.LocalDateTime.ToShortDateString() +
                                         "   <b>(" +
-                                        ((DateTime.Now.Subtract(employee.DataNaixement.UtcDateTime).TotalDays) / 365.25)
+                                        Math.Floor((DateTime.Now.Subtract(employee.DataNaixement.LocalDateTime).TotalDays) / 365.25)
                                         .ToString("##0") +
                                         " anys)</b>";
                 lblAdreca.Text = employee.Adreca;

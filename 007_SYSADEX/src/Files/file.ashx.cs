@@ -11,7 +11,7 @@ namespace SYSADEX.Files
     {
         public void ProcessRequest(HttpContext context)
         {
-            if ((context.Session["EmployeeID"] == null && context.Session["EnterpriseUserID"] == null)
+            if ((context.Session["EmployeeID"] == null && context.Session["EnterpriseUserID"] == null && context.Session["AdministratorID"] == null)
                     || context.Request.QueryString["Idfile"] == null) 
                 context.Response.End();
 
@@ -28,7 +28,7 @@ namespace SYSADEX.Files
             FitxerAdjunt attachment = SYSADEXLinkLayer.Employees.files.getFileById(idfile);
             if (attachment == null
                     || (context.Session["EmployeeID"] != null && attachment.IdTreballador.ToString() != context.Session["EmployeeID"].ToString())
-                    || (context.Session["EmployeeID"] == null && !attachment.Treballador.DirectoriPublic
+                    || (context.Session["EmployeeID"] == null && context.Session["AdministratorID"] == null && !attachment.Treballador.DirectoriPublic
                         && !attachment.Treballador.Inscripcio.Any(i => i.Oferta.IdEmpresa.ToString() == context.Session["EnterpriseID"].ToString())))
                 context.Response.End();
 

@@ -364,7 +364,7 @@ namespace SYSADEX.Admin.Employee
                 EstudisNOReglats worker = SYSADEXLinkLayer.Employees.studies.getStudyById(idEstudi);
                 this.txtPnl3Nom.Text = worker.Nom;
                 this.txtPnl3DataInici.Text = worker.DataInici.ToString("MM") + "/" + worker.DataInici.ToString("yy");
-                this.chkPnl3Finalitzat.Checked = worker.Finalitzat;
+                this.chkPnl3Finalitzat.Checked = worker.DataFinal.HasValue;
                 if (worker.DataFinal.HasValue)
                     this.txtPnl3DataFinal.Text = worker.DataFinal.Value.ToString("MM") + "/" + worker.DataFinal.Value.ToString("yy");
                 else
@@ -573,6 +573,7 @@ namespace SYSADEX.Admin.Employee
                 employeeStudy.IdEstudi = Guid.NewGuid();
                 employeeStudy.Nom = this.txtPnl3Nom.Text;
                 employeeStudy.DataInici = converToDate(this.txtPnl3DataInici.Text);
+                employeeStudy.Finalitzat = this.chkPnl3Finalitzat.Checked;
                 if(this.chkPnl3Finalitzat.Checked)
                     employeeStudy.DataFinal = converToDate(this.txtPnl3DataFinal.Text);
                 else
@@ -589,6 +590,7 @@ namespace SYSADEX.Admin.Employee
                     EstudisNOReglats employeeStudy = SYSADEXLinkLayer.Employees.studies.getStudyById(idEstudi);
                     employeeStudy.Nom = this.txtPnl3Nom.Text;
                     employeeStudy.DataInici = converToDate(this.txtPnl3DataInici.Text);
+                    employeeStudy.Finalitzat = this.chkPnl3Finalitzat.Checked;
                     if(this.chkPnl3Finalitzat.Checked)
                         employeeStudy.DataFinal = converToDate(this.txtPnl3DataFinal.Text);
                     else

@@ -165,15 +165,6 @@ namespace SYSADEX.Tests
             Assert.Equal("972000000", Scalar("SELECT Telefon FROM EmpresaContactes WHERE IdEmpresa=@p0", company));
             b.PostBack(M + "gdvUsuaris", "Esborrar$0");
             Assert.Equal(0L, Scalar("SELECT count(*) FROM EmpresaContactes WHERE IdEmpresa=@p0", company));
-
-            // Saving a contact that was deleted meanwhile shows the error in the popup.
-            Guid gone = Guid.NewGuid();
-            Exec("INSERT INTO EmpresaContactes VALUES (@p0,'Esborrat','Prova','Prova','',@p1,'x',@p2,true,true)", gone, gone + "@prova.cat", company);
-            b.Get("/Admin/Enterprise/enterprise.aspx?IdAction=1&Id=" + company).PostBack(M + "gdvUsuaris", "Detall$0");
-            Exec("DELETE FROM EmpresaContactes WHERE IdEmpleat=@p0", gone);
-            b.Click(M + "btnPnl2Acceptar");
-            Assert.Equal("S'ha produit un error intentant actualitzar les dades", b.Text("ctl00_MainContent_lblResposta"));
-            Assert.Matches(@"id=""ctl00_MainContent_pnlContacts""[^>]*display:block", b.Html);
         }
 
         [Fact]

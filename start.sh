@@ -26,7 +26,7 @@ stop
 mkdir -p "$run/tmp" "$mail/tmp" "$mail/new" "$mail/cur" "$site/App_Data" "$site/Temp"
 
 [ -f "$site/bin/SYSADEX.dll" ] || dotnet build "$here/SYSADEX.slnx" -v q -nologo
-bash "$here/002_SYSADEXDataLayer/sql/load.sh"
+bash "$here/SYSADEXDataLayer/sql/load.sh"
 
 # Roles and template accounts: Mono's Sqlite providers read App_Data/aspnetdb.sqlite.
 if [ ! -f "$site/App_Data/aspnetdb.sqlite" ]; then

@@ -1,6 +1,6 @@
 // Assembly header of the data layer: marks the assembly as holding EDM types and declares the
 // relationships that the navigation properties of the designer classes name, so that EF4 can load
-// the classes of SYSADEXDataModel (and of the older TreballadorsModel compiled from 006) by attribute.
+// the classes of SYSADEXDataModel (and of the older TreballadorsModel in TreballadorEntities.Designer.cs) by attribute.
 using System.Data.Metadata.Edm;
 using System.Data.Objects.DataClasses;
 
@@ -29,5 +29,5 @@ using System.Data.Objects.DataClasses;
 [assembly: EdmRelationshipAttribute("SYSADEXDataModel", "TreballadorRegistreTreballador", "Treballador", RelationshipMultiplicity.One, typeof(SYSADEXDataLayer.Treballador), "RegistreTreballadors", RelationshipMultiplicity.Many, typeof(SYSADEXDataLayer.RegistreTreballador), true)]
 [assembly: EdmRelationshipAttribute("SYSADEXDataModel", "TreballadorTreballsAnteriors", "Treballador", RelationshipMultiplicity.One, typeof(SYSADEXDataLayer.Treballador), "TreballsAnteriors", RelationshipMultiplicity.Many, typeof(SYSADEXDataLayer.TreballsAnteriors), true)]
 
-// The older model in 006_SYSADEXDataLayer (same assembly, EDM namespace TreballadorsModel).
+// The older model in TreballadorEntities.Designer.cs (EDM namespace TreballadorsModel).
 [assembly: EdmRelationshipAttribute("TreballadorsModel", "FK_Ofertes_Empreses", "Empreses", RelationshipMultiplicity.One, typeof(SYSADEXDataLayer.Empreses), "Ofertes", RelationshipMultiplicity.Many, typeof(SYSADEXDataLayer.Ofertes))]

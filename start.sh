@@ -4,7 +4,7 @@
 # Ports: HTTP_PORT (default 8080) and FCGI_PORT (default 9000); the mail port is web.config's SMTPPort.
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
-site="$here/007_SYSADEX/src"
+site="$here/SYSADEX/src"
 HTTP_PORT=${HTTP_PORT:-8080}
 FCGI_PORT=${FCGI_PORT:-9000}
 SMTP_PORT=$(sed -n 's/.*key="SMTPPort" value="\([0-9]*\)".*/\1/p' "$site/web.config")

@@ -20,7 +20,7 @@ namespace SYSADEX.Tests
     {
         public static readonly int Port = int.Parse(Environment.GetEnvironmentVariable("SYSADEX_TEST_PORT") ?? "8091");
         public static readonly string Root = FindRoot();
-        public static string SiteDir { get { return Path.Combine(Root, "007_SYSADEX", "src"); } }
+        public static string SiteDir { get { return Path.Combine(Root, "SYSADEX", "src"); } }
 
         public SiteFixture() { Run(""); }
         public void Dispose() { Run("stop"); }

@@ -361,16 +361,16 @@ namespace SYSADEX.Admin.Employee
             {  
                 this.ViewState["ModePnl3"] = "Editar";
                 this.ViewState["IdStudy"] = idEstudi;
-                EstudisNOReglats worker = SYSADEXLinkLayer.Employees.studies.getStudyById(idEstudi);
-                this.txtPnl3Nom.Text = worker.Nom;
-                this.txtPnl3DataInici.Text = worker.DataInici.ToString("MM") + "/" + worker.DataInici.ToString("yy");
-                this.chkPnl3Finalitzat.Checked = worker.DataFinal.HasValue;
-                if (worker.DataFinal.HasValue)
-                    this.txtPnl3DataFinal.Text = worker.DataFinal.Value.ToString("MM") + "/" + worker.DataFinal.Value.ToString("yy");
+                EstudisNOReglats study = SYSADEXLinkLayer.Employees.studies.getStudyById(idEstudi);
+                this.txtPnl3Nom.Text = study.Nom;
+                this.txtPnl3DataInici.Text = study.DataInici.ToString("MM") + "/" + study.DataInici.ToString("yy");
+                this.chkPnl3Finalitzat.Checked = study.DataFinal.HasValue;
+                if (study.DataFinal.HasValue)
+                    this.txtPnl3DataFinal.Text = study.DataFinal.Value.ToString("MM") + "/" + study.DataFinal.Value.ToString("yy");
                 else
                     this.txtPnl3DataFinal.Text = "";
-                this.txtpnl3Hores.Text = worker.Hores.ToString();
-                this.txtPnl3Descripcio.Text = worker.Descripcio;
+                this.txtpnl3Hores.Text = study.Hores.ToString();
+                this.txtPnl3Descripcio.Text = study.Descripcio;
                 this.ModalPopupExtender03.Show();
             }
             else if (e.CommandName == "Esborrar")
@@ -489,8 +489,8 @@ namespace SYSADEX.Admin.Employee
 
         protected void btnAcceptar_Click(object sender, EventArgs e)
         {
-            Guid sessionId = Guid.Empty;
-            if (!Guid.TryParse(Request.QueryString["Id"], out sessionId))
+            Guid employeeId = Guid.Empty;
+            if (!Guid.TryParse(Request.QueryString["Id"], out employeeId))
             {
                 FormsAuthentication.RedirectToLoginPage(ClientQueryString);
                 Response.End();
@@ -498,7 +498,7 @@ namespace SYSADEX.Admin.Employee
             
             try
             {
-                SYSADEXLinkLayer.Employees.Employee.restorePassword(sessionId, this.txtNewPassword1.Text);
+                SYSADEXLinkLayer.Employees.Employee.restorePassword(employeeId, this.txtNewPassword1.Text);
                 this.btnAcceptar.Enabled = false;
                 this.ModalPopupExtender01.Show();
                 this.imgPnl1.ImageUrl = "~/images/check.png";

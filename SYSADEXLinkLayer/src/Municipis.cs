@@ -28,17 +28,17 @@ namespace SYSADEXLinkLayer
             return municipis;
         }
 
-        public static  string getMunicipiByCP(int codiMunicipi) 
+        public static  string getCPByMunicipi(int codiMunicipi) 
         {
             SYSADEXDataLayer.SYSADEXDataModelContainer model = new SYSADEXDataLayer.SYSADEXDataModelContainer();
             // Looks the municipality up by its Codi, not by a postal code, and returns its CP.
-            var municipis = (from mun in model.Municipis
+            var cp = (from mun in model.Municipis
                             where mun.Codi == codiMunicipi
                             select mun.CP).FirstOrDefault();
 
             // An unknown code, or a missing CP, gives an empty string rather than null.
-            if (municipis != null)
-                return municipis.ToString();
+            if (cp != null)
+                return cp.ToString();
             else
                 return "";
         }

@@ -14,8 +14,7 @@ namespace SYSADEXLinkLayer.Employees
     {
         public static Treballador getInstance()
         {
-            Treballador tr = new Treballador();
-            return tr;
+            return new Treballador();
         }
 
         
@@ -261,7 +260,7 @@ namespace SYSADEXLinkLayer.Employees
             // This flag tells the catch which error occurred. Only the already-activated case
             // keeps its own message; any other failure, including Single finding no row, is
             // reported as "account not found".
-            bool e = false; 
+            bool alreadyActivated = false; 
             try
             {   
                 var sysadex = new SYSADEXDataModelContainer();
@@ -277,13 +276,13 @@ namespace SYSADEXLinkLayer.Employees
                 }
                 else
                 {
-                    e = true;
+                    alreadyActivated = true;
                     throw new Exception("El compte ja està activat");
                 }
             }
             catch (Exception ex)
             {
-                if (e) throw new Exception(ex.Message);
+                if (alreadyActivated) throw new Exception(ex.Message);
                 else throw new Exception("No es troba el compte a activar");
             }
         }

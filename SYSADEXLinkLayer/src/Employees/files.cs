@@ -15,7 +15,7 @@ namespace SYSADEXLinkLayer.Employees
         {
             SYSADEXDataModelContainer SYSADEXEntities = new SYSADEXDataModelContainer();
 
-            var addressTab = 
+            var fitxers = 
                 from files in SYSADEXEntities.FitxersAdjunts
                 where (files.IdTreballador == employeeId)
                 select new
@@ -30,7 +30,7 @@ namespace SYSADEXLinkLayer.Employees
                                     
                                     
                                 };
-            return addressTab;
+            return fitxers;
         }
 
 

@@ -89,9 +89,9 @@ namespace SYSADEXLinkLayer.Enterprises
         public static Boolean deleteContact(Guid contactId)
         {
             SYSADEXDataModelContainer context = new SYSADEXDataModelContainer();
-            EmpresaContacte contacteToUpdate = context.EmpresaContactes.Where(cont => cont.IdEmpleat == contactId).FirstOrDefault();
-            if (contacteToUpdate == null) return false;
-            context.EmpresaContactes.DeleteObject(contacteToUpdate);
+            EmpresaContacte contacteToDelete = context.EmpresaContactes.Where(cont => cont.IdEmpleat == contactId).FirstOrDefault();
+            if (contacteToDelete == null) return false;
+            context.EmpresaContactes.DeleteObject(contacteToDelete);
             context.SaveChanges();
             return true;
         }

@@ -80,7 +80,7 @@ namespace SYSADEXLinkLayer.Enterprises
 
         public static bool activateEnterprise(Guid EmployeeID)
         {
-            bool hasEnterpriseContact = false;
+            bool alreadyActivated = false;
 
             try
             {
@@ -114,13 +114,13 @@ namespace SYSADEXLinkLayer.Enterprises
                 }
                 else
                 {
-                    hasEnterpriseContact = true;
+                    alreadyActivated = true;
                     throw new Exception("El compte ja està activat");
                 }
             }
             catch (Exception ex)
             {
-                if (hasEnterpriseContact)
+                if (alreadyActivated)
                     throw new Exception(ex.Message);
 
                 throw new Exception("No es troba el compte a activar");

@@ -25,18 +25,18 @@ namespace SYSADEX.Admin
             {
                 if (LoginUser.UserName == ConfigurationManager.AppSettings["FirstAdminUser"] && LoginUser.Password == ConfigurationManager.AppSettings["FirstAdminPassword"])
                 {
-                    var employeeId = Guid.NewGuid();
+                    var adminId = Guid.NewGuid();
 
                     Session["EspecialSession"] = true;
                     Session["Administrator"] = true;
-                    Session["AdministratorID"] = employeeId;
+                    Session["AdministratorID"] = adminId;
 
                     Session["EmployeeID"] = null;
                     Session["EnterpriseID"] = null;
                     Session["EnterpriseUserID"] = null;
 
                     if(ConfigurationManager.AppSettings["logEntry"] == "True")
-                        administrator.addEmployeeLog(employeeId, 1, 1, "");
+                        administrator.addAdministratorLog(adminId, 1, 1, "");
 
                     FormsAuthentication.SetAuthCookie("administrador", false);
                     Response.Redirect("~/Admin/default.aspx");
@@ -58,7 +58,7 @@ namespace SYSADEX.Admin
                     Session["EnterpriseUserID"] = null;
 
                     if (ConfigurationManager.AppSettings["logEntry"] == "True")
-                        administrator.addEmployeeLog(newAdmin.IdAdministrador, 1, 1, "");
+                        administrator.addAdministratorLog(newAdmin.IdAdministrador, 1, 1, "");
 
                     FormsAuthentication.SetAuthCookie(newAdmin.Email, false);
 

@@ -9,13 +9,13 @@ namespace SYSADEXLinkLayer.Logs
         /// Every call adds one row and returns true; a failed save throws instead of returning
         /// false.
         /// </summary>
-        public static bool addEmployeeLog(Guid employeeId, int operationCode, int result, String IP)
+        public static bool addAdministratorLog(Guid adminId, int operationCode, int result, String IP)
         {
             var db = new SYSADEXDataModelContainer();
 
             RegistreAdministrador log = new RegistreAdministrador();
             log.IdRegistre = Guid.NewGuid();
-            log.IdAdministrador = employeeId;
+            log.IdAdministrador = adminId;
             log.Data = DateTime.Now;
             log.CodiOperacio = operationCode;
             log.Resultat = result;

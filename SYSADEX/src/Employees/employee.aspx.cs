@@ -79,8 +79,7 @@ namespace SYSADEX.Employees
                 gdvFiles.DataBind();
 
 
-                IQueryable dd = SYSADEXLinkLayer.Bids.Bids.getBidsByEmployee2(empId);
-                dgvOfertes.DataSource = dd;
+                dgvOfertes.DataSource = SYSADEXLinkLayer.Bids.Bids.getBidsByEmployee2(empId);
                 dgvOfertes.DataMember = "Oferta";
                 dgvOfertes.DataBind();
                 // The row count is read after DataBind, so the no-offers panel is shown exactly
@@ -694,8 +693,7 @@ namespace SYSADEX.Employees
                 // This casts Session["EmployeeID"] directly to Guid. It only works if the session
                 // stores a Guid and not a string. Elsewhere the value is read through ToString and
                 // parsed.
-                var BB = SYSADEXLinkLayer.Employees.files.getFiles((Guid)Session["EmployeeID"]);
-                gdvFiles.DataSource = BB;
+                gdvFiles.DataSource = SYSADEXLinkLayer.Employees.files.getFiles((Guid)Session["EmployeeID"]);
                 gdvFiles.DataBind();
 
             }
@@ -755,8 +753,7 @@ namespace SYSADEX.Employees
                 fitxer.Descripcio = txtPnl5Descripcio.Text;
                 SYSADEXLinkLayer.Employees.files.updateFile(fitxer);
             }
-            var CC = SYSADEXLinkLayer.Employees.files.getFiles(empId);
-            gdvFiles.DataSource = CC;
+            gdvFiles.DataSource = SYSADEXLinkLayer.Employees.files.getFiles(empId);
             gdvFiles.DataBind();
             // Session["Fitxer"] is cleared after every accept, and also on exit, so that a file
             // upload is never attached to a later entry by mistake.
